@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace IxlaVel.Common {
+	/// <summary>
+	/// Provides help with DPI scales
+	/// </summary>
+	public static class DPIHelper {
+		
+		/// <summary>
+		/// Each call reads the screen DPI through a new Graphics that is not disposed. A factor of
+		/// DPI/96 gives, at 144 DPI, 10 -&gt; 15.
+		/// </summary>
+		public static int ScaleX(int value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			// DpiX is a float, so the division is not integer division even though DESIGNDPI is an
+			// int.
+			return (int)Math.Round(value * (g.DpiX / DESIGNDPI));
+		}
+
+		public static int ScaleY(int value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			return (int)Math.Round(value * (g.DpiY / DESIGNDPI));
+		}
+
+		public static float ScaleX(float value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			return (float)Math.Round(value * (g.DpiX / DESIGNDPI));
+		}
+
+		public static float ScaleY(float value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			return (float)Math.Round(value * (g.DpiY / DESIGNDPI));
+		}
+
+		public static Size Scale(Size value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			return new Size {
+				Width = (int)Math.Round(value.Width * (g.DpiX / DESIGNDPI)),
+				Height = (int)Math.Round(value.Height * (g.DpiY / DESIGNDPI))
+			};
+		}
+
+		public static SizeF Scale(SizeF value) {
+			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			return new SizeF {
+				Width = (float)Math.Round(value.Width * (g.DpiX / DESIGNDPI)),
+				Height = (float)Math.Round(value.Height * (g.DpiY / DESIGNDPI))
+			};
+		}
+
+		public static Image ScaleImage(Image image) {
+			return ImageHelper.Scale(image, Scale(image.Size));
+		} //ScaleImage
+
+
+		public static void ScaleImages(ImageList imageList) {
+			Size newSize = Scale(imageList.ImageSize);
+			// Images are limited to 255 pixels on the longer side, keeping the aspect ratio. For
+			// example 300x200 becomes 255x170.
+			if (newSize.Width >= 256 && newSize.Width > newSize.Height)
+				newSize = new Size(255, newSize.Height * 255 / (newSize.Width));
+
+			if (newSize.Height >= 256 && newSize.Height >= newSize.Width)
+				newSize = new Size(newSize.Width * 255 / (newSize.Height), 255);
+
+			// Builds a map from image to key. Keys are lost when the list is cleared, and empty
+			// keys are skipped so those images are re-added without one.
+			Dictionary<Image, String> currentMapping = new Dictionary<Image, string>();
+			// Keys are looked up by image reference, so two slots returning the same Image object
+			// would share a key.
+			foreach (string key in imageList.Images.Keys) {
+				if(key != "")
+					currentMapping[imageList.Images[key]] = key; // create ref -> Key map
+			}
+
+			KeyValuePair<string, Image>[] reMap = new KeyValuePair<string, Image>[imageList.Images.Count];
+			for (int i = 0; i < imageList.Images.Count; i++) {
+				string key;
+				if (currentMapping.TryGetValue(imageList.Images[i], out key))
+					reMap[i] = new KeyValuePair<string, Image>(key, imageList.Images[i]);
+				else
+					reMap[i] = new KeyValuePair<string, Image>(null, imageList.Images[i]);
+			}
+
+			// Changing ImageSize clears the images, so the entries were copied into reMap first to
+			// keep their order and keys.
+			imageList.ImageSize = newSize;
+			imageList.Images.Clear();
+
+			foreach (var keyValue in reMap) {
+				if (keyValue.Key == null)
+					imageList.Images.Add(ImageHelper.Scale(keyValue.Value, imageList.ImageSize));
+				else
+					imageList.Images.Add(keyValue.Key, ImageHelper.Scale(keyValue.Value, imageList.ImageSize));
+			}
+		} //ScaleImages
+
+		private static int DESIGNDPI = 96;
+	}
+}

@@ -1,0 +1,8 @@
+namespace IxlaVel.Common
+{
+	public interface IDebugTracePanel
+	{
+		string Name { get; }
+		string TraceData { get; }
+	}
+}

@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace IxlaVel.Common.LicenseServer
+{
+	[GeneratedCode("System.Web.Services", "4.7.2046.0")]
+	public delegate void IsUpdateAvailibleCompletedEventHandler(object sender, IsUpdateAvailibleCompletedEventArgs e);
+}

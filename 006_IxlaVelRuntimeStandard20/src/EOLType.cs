@@ -1,0 +1,11 @@
+namespace IxlaVel.Runtime.Standard20
+{
+    /// <summary>
+    /// Line end used in output; the writers reject any value other than these two.
+    /// </summary>
+    public enum EOLType
+    {
+        LF = 0x0,
+        CRLF = 0x1
+    }
+}

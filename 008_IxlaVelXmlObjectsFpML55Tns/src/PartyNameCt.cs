@@ -1,0 +1,27 @@
+using IxlaVel.XmlObjects.Attribution;
+
+namespace IxlaVel.XmlObjects.FpML55.Tns
+{
+  /// <summary>
+  /// The definition of a simple complex type. Instances of this type may have no child elements
+  /// and may only have a value and obeys the rules of a simple type.
+  /// </summary>
+  [LxSimpleComplexTypeDefinition("PartyName", @"http://www.fpml.org/FpML-5/reporting")]
+  public class PartyNameCt
+  {
+    #region Public Properties - Model Elements, Values and Attributes
+
+    /// <summary>
+    /// An attribute that contains the scheme of the party name.
+    /// </summary>
+    [LxAttribute("partyNameScheme", @"", LxValueType.Value, XsdType.XsAnyUri)]
+    public string PartyNameScheme { get; set; }
+
+    /// <summary>
+    /// The value of the element
+    /// </summary>
+    [LxValue(LxValueType.Value, XsdType.XsNormalizedString, MaxLength = "255")]
+    public string Value { get; set; } = "";
+    #endregion	
+  }
+}

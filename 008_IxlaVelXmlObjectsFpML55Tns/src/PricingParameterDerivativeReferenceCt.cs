@@ -1,0 +1,30 @@
+using IxlaVel.XmlObjects.Attribution;
+namespace IxlaVel.XmlObjects.FpML55.Tns{
+//______________________________________________________________
+///<summary>
+///	<pre>Schema Documentation (from <xs:documentation> elements)
+///A reference to a defined derivative of a pricing structure parameter (i.e. PricingParameterDerivative.model).
+///</pre>
+///	<para>
+///	#sourceComplexType projects_schema_XSD.PricingParameterDerivativeReference
+///	</para>
+///	</summary>
+[LxSimpleComplexTypeDefinitionAttribute("PricingParameterDerivativeReference", @"http://www.fpml.org/FpML-5/reporting")]
+public class PricingParameterDerivativeReferenceCt : ReferenceCt {
+
+
+    //- PROPERTIES -----
+
+    // For href : AttributeComponent
+	///	<summary>
+	///		Property for attribute href of type IdRef
+	///	</summary>
+	/// <para>
+	/// #sourceElement projects_schema_XSD.PricingParameterDerivativeReference.href
+	/// </para>
+	[LxAttributeAttribute("href","",LxValueType.Element, XsdType.IdRef,Required=true)]
+    public string Href { get; set; } = "";
+
+
+}
+}

@@ -1,0 +1,25 @@
+namespace IxlaVel.XmlObjects.FpML55.Tns
+{
+    using System;
+    using System.Numerics;
+    using IxlaVel.XmlObjects.Attribution;
+
+
+    /// <summary>
+    /// Stands for
+    /// complex type SettlementPriceSource
+    /// </summary>
+
+    [LxSimpleComplexTypeDefinition("SettlementPriceSource", "http://www.fpml.org/FpML-5/reporting")]
+    public class SettlementPriceSourceCt
+    {
+
+        /// <summary>Attribute that stands for  %22;settlementPriceSourceScheme%22;.</summary>
+        [LxAttribute("settlementPriceSourceScheme", "", LxValueType.Undefined, XsdType.AnyURI, Default = "http://www.fpml.org/coding-scheme/settlement-price-source")]
+        public string SettlementPriceSourceScheme { get; set; }
+
+        /// <summary>Value: the default value is %22;&%23;34;.</summary>
+        [LxValue(LxValueType.Undefined, XsdType.String, MaxLength = "255")]
+        public string Value { get; set; } = "";
+    }
+}

@@ -1,0 +1,28 @@
+namespace IxlaVel.XmlObjects.FpML55.Tns
+{
+    using System.Numerics;
+    using IxlaVel.XmlObjects.Attribution;
+
+
+    /// <summary>
+    /// Stands for
+    /// complex type SingleDirectionInterestRequirement
+    /// </summary>
+
+    [LxSimpleComplexTypeDefinition("SingleDirectionInterestRequirement", "http://www.fpml.org/FpML-5/reporting")]
+    public class SingleDirectionInterestRequirementCt
+    {
+
+        /// <summary>
+        /// Element that stands for  %22;singleTreatment%22;
+        /// with max and min occurs set to (0, 1).
+        /// </summary>
+        [LxElementCt("singleTreatment", "http://www.fpml.org/FpML-5/reporting", MinOccurs = 0, MaxOccurs = 1)]
+        public SingleTreatmentCt SingleTreatment { get; set; }        /// <summary>
+        /// Element that stands for  %22;interestAccrued%22;
+        /// with max and min occurs set to (0, 1).
+        /// </summary>
+        [LxElementCt("interestAccrued", "http://www.fpml.org/FpML-5/reporting", MinOccurs = 0, MaxOccurs = 1)]
+        public InterestAccruedCt InterestAccrued { get; set; }
+    }
+}
