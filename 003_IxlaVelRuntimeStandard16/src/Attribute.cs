@@ -1,8 +1,7 @@
 using System;
 using System.Xml;
-using System.Xml.Linq;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
 	#region Attribute
 
@@ -95,7 +94,7 @@ namespace IxlaVel.Runtime.Standard16
 			xmlOut.WriteAttributeString(_name, _namespace, _value, Conversions.ConversionType.type_string);
 		}
 
-		protected internal override XElement FromXml( XElement xmlParent, XElement xmlChild, SerializationContext context, bool isOptionalChoice)
+		protected internal override XmlElement FromXml( XmlElement xmlParent, XmlElement xmlChild, SerializationContext context, bool isOptionalChoice)
 		{
 			// Single attributes are never read on their own; AttributeCol.FromXml reads every
 			// attribute of the parent element.
@@ -259,6 +258,12 @@ namespace IxlaVel.Runtime.Standard16
 			return col;
 		}
 
+		public override System.Xml.XmlElement[] ToXmlElements(System.Text.Encoding encoding, EOLType eol, SerializationContext context)
+		{
+			// Attributes are not elements, so there is nothing to return as one.
+			throw new Exception("ToXmlElements is not valid for an Attribute Collection");
+		}
+
 		protected internal override void ToXml(XmlWriter xmlOut, bool bNamespace, string namespaceUri, SerializationContext context, bool isOptionalChoice)
 		{
 			foreach ( Attribute attribute in _list)
@@ -269,19 +274,19 @@ namespace IxlaVel.Runtime.Standard16
 		/// Reads all attributes of xmlParent, not only xmlChild, and returns xmlChild unchanged, so
 		/// no element content is used.
 		/// </summary>
-		protected internal override XElement FromXml(XElement xmlParent, XElement xmlChild, SerializationContext context, bool isOptionalChoice)
+		protected internal override XmlElement FromXml(XmlElement xmlParent, XmlElement xmlChild, SerializationContext context, bool isOptionalChoice)
 		{
-			foreach (var xmlAttr in xmlParent.Attributes())
+			foreach (XmlAttribute xmlAttr in xmlParent.Attributes)
 			{
 				// xmlns declarations are skipped; they are not data attributes.
-				if (!xmlAttr.IsNamespaceDeclaration)
+				if (xmlAttr.NamespaceURI != "http://www.w3.org/2000/xmlns/")
 				{
 					// An out-of-range namespace throws right away, so a partial read can leave the
 					// attributes read before it in the collection.
-					if( !IsNamespaceValid(xmlAttr.Name.NamespaceName, _namespaceRestriction, _targetNamespace))
-						throw new LtInvalidNamespaceException("Invalid Attribute [" + xmlAttr.Name.LocalName + "]. The attributes namespace is Inappropriate.", xmlParent.GetXPath());
+					if( !IsNamespaceValid(xmlAttr.NamespaceURI, _namespaceRestriction, _targetNamespace))
+						throw new LtInvalidNamespaceException("Invalid Attribute [" + xmlAttr.LocalName + "]. The attributes namespace is Inappropriate.", xmlParent.GetXPath());
 
-					Add( xmlAttr.Name.LocalName, xmlAttr.Value, xmlAttr.Name.NamespaceName);
+					Add( xmlAttr.LocalName, xmlAttr.Value, xmlAttr.NamespaceURI);
 				}
 			}
 

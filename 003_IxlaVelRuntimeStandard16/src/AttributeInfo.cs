@@ -1,10 +1,9 @@
 using System;
 using System.Reflection;
 using System.Xml;
-using System.Xml.Linq;
-using Conversions = IxlaVel.Runtime.Standard16.Conversions;
+using Conversions = IxlaVel.Runtime.Standard20.Conversions;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
 	// AttributeUsage is set on the abstract base; Inherited = true carries it to the concrete
 	// subclasses below.
@@ -32,7 +31,7 @@ namespace IxlaVel.Runtime.Standard16
 
 		protected internal abstract void AttributeToXml(SerializationContext context, XmlObjectBase parentObj, XmlWriter xmlOut);
 
-		protected internal abstract bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XAttribute xmlAttr);
+		protected internal abstract bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XmlAttribute xmlAttr);
 
 		protected internal abstract void Validate(SerializationContext context, bool foundAttribute);
 
@@ -63,16 +62,16 @@ namespace IxlaVel.Runtime.Standard16
 
 		// PROTECTED
 
-		protected internal bool DoesAttributeNameMatch(SerializationContext context, XAttribute xmlAttr, string name, string namespaceURI)
+		protected internal bool DoesAttributeNameMatch(SerializationContext context, XmlAttribute xmlAttr, string name, string namespaceURI)
 		{
-			// With DTD, the whole XName is compared to the plain name, so an attribute in any
-			// namespace does not match.
+			// With DTD, the whole qualified name is compared to the plain name, so a prefixed
+			// attribute does not match.
 			if ( context.SchemaType == SchemaType.DTD)
 				return xmlAttr.Name == name;
 
 			// Outside DTD, the local name must match, and the namespace too unless
 			// IgnoreNamespaces is set.
-			return xmlAttr.Name.LocalName == name && (context.IgnoreNamespaces || xmlAttr.Name.NamespaceName == namespaceURI);
+			return xmlAttr.LocalName == name && (context.IgnoreNamespaces || xmlAttr.NamespaceURI == namespaceURI);
 		}
 
 		// INTERNAL
@@ -113,7 +112,7 @@ namespace IxlaVel.Runtime.Standard16
 		}
 
 
-		internal void InvokePropertySet(XmlObjectBase parentObj, object value, XAttribute xmlAttr)
+		internal void InvokePropertySet(XmlObjectBase parentObj, object value, XmlAttribute xmlAttr)
 		{
 			try
 			{
@@ -208,7 +207,7 @@ namespace IxlaVel.Runtime.Standard16
 		}
 
 
-		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XAttribute xmlAttr)
+		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XmlAttribute xmlAttr)
 		{
 			if (DoesAttributeNameMatch( context, xmlAttr, _attributeName, _attributeNamespace))
 			{
@@ -308,7 +307,7 @@ namespace IxlaVel.Runtime.Standard16
 		}
 
 
-		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XAttribute xmlAttr)
+		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XmlAttribute xmlAttr)
 		{
 			if (DoesAttributeNameMatch( context, xmlAttr, _attributeName, _attributeNamespace))
 			{
@@ -362,15 +361,15 @@ namespace IxlaVel.Runtime.Standard16
 
 
 
-		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XAttribute xmlAttr)
+		protected internal override bool AttributeFromXml(SerializationContext context, XmlObjectBase parentObj, XmlAttribute xmlAttr)
 		{
 			// Accepts any attribute whose namespace the any-rule allows, whatever its name, so
 			// attributes matched by a more specific info should be tried before this one.
-			if (XmlObjectBase.IsNamespaceValid(xmlAttr.Name.NamespaceName, AnyAttributeNamespace, DefaultNamespace))
+			if (XmlObjectBase.IsNamespaceValid(xmlAttr.NamespaceURI, AnyAttributeNamespace, DefaultNamespace))
 			{
 				var col = (AttributeCol)InvokePropertyGet(parentObj);
 
-				col.Add(xmlAttr.Name.LocalName, xmlAttr.Value, xmlAttr.Name.NamespaceName);
+				col.Add(xmlAttr.LocalName, xmlAttr.Value, xmlAttr.NamespaceURI);
 				return true;
 			}
 			return false;

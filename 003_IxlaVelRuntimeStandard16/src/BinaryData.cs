@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
   /// <summary>
   /// Helps to deal with all the complexities around structural schema encoded bindary data

@@ -1,8 +1,8 @@
 using System;
-using System.Xml.Linq;
+using System.Xml;
 using System.Collections.Generic;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
   public static class ClassFactoryHelper
   {
@@ -50,10 +50,10 @@ namespace IxlaVel.Runtime.Standard16
       return null;
     }
 
-    public static string GetElementType(XElement elm)
+    public static string GetElementType(XmlElement elm)
     {
       string qname = "";
-      XAttribute typeAttr = elm.Attribute(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance"));
+      XmlAttribute typeAttr = elm.GetAttributeNode("type", "http://www.w3.org/2001/XMLSchema-instance");
       if (typeAttr != null)
       {
         qname = typeAttr.Value;
@@ -66,9 +66,9 @@ namespace IxlaVel.Runtime.Standard16
       return qname;
     }
 
-    public static string GetElementTypeNamespaceUri(XElement elm)
+    public static string GetElementTypeNamespaceUri(XmlElement elm)
     {
-      XAttribute typeAttr = elm.Attribute(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance"));
+      XmlAttribute typeAttr = elm.GetAttributeNode("type", "http://www.w3.org/2001/XMLSchema-instance");
       if (typeAttr != null)
       {
         string typeName = typeAttr.Value;
@@ -77,12 +77,12 @@ namespace IxlaVel.Runtime.Standard16
           string prefix = typeName.Substring(0, typeName.IndexOf(':'));
           // The prefix is resolved in the scope of this element, so declarations on ancestors
           // count.
-          return elm.GetNamespaceOfPrefix(prefix).NamespaceName;
+          return elm.GetNamespaceOfPrefix(prefix);
         }
       }
 
       // An unprefixed xsi:type, or no xsi:type at all, maps to the element's default namespace.
-      return elm.GetDefaultNamespace().NamespaceName;
+      return elm.GetNamespaceOfPrefix("");
     }
   }
 }

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using System.Xml.Linq;
+using System.Xml;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
     internal class FastInfosetReader
     {
@@ -13,7 +13,7 @@ namespace IxlaVel.Runtime.Standard16
         /// <summary>
         /// The tables and element stack start empty per instance, so one reader parses one stream.
         /// </summary>
-        internal FastInfosetReader(XDocument xmlDoc)
+        internal FastInfosetReader(XmlDocument xmlDoc)
         {
             this._xmlDoc = xmlDoc;
             this._popstack = false;
@@ -124,7 +124,7 @@ namespace IxlaVel.Runtime.Standard16
             // namespace. Restricted alphabets 1 and 2 are built in. These must be in place before
             // any content is decoded.
             _prefixNames.Add("xml");
-            _namespaceNames.Add(XNamespace.Xml.NamespaceName);
+            _namespaceNames.Add("http://www.w3.org/XML/1998/namespace");
             _restrictedAlphabets.Add("0123456789-+.e ");
             _restrictedAlphabets.Add("0123456789-:TZ ");
 
@@ -488,7 +488,7 @@ namespace IxlaVel.Runtime.Standard16
             // The attribute flag must be captured now, because the reads below overwrite
             // _lastByte.
             bool bAttributes = ((_lastByte & 0x40) != 0);
-            XElement currentElement = null;
+            XmlElement currentElement = null;
 
             // Low six bits 0x38 to 0x3B mean namespace attributes come first. Each one starts with
             // a byte whose top six bits are 0x33.
@@ -529,20 +529,20 @@ namespace IxlaVel.Runtime.Standard16
             }
 
             // Root Element
-            if (_xmlDoc.Root == null)
+            if (_xmlDoc.DocumentElement == null)
             {
-                currentElement = new XElement(XName.Get(_name, _namespace));
-                _xmlDoc.Add(currentElement);
+                currentElement = _xmlDoc.CreateElement(_name, _namespace);
+                _xmlDoc.AppendChild(currentElement);
                 _xmlElementStack.Push(currentElement);
 
                 // The declaration always says version 1.0, with no encoding and no standalone
                 // value.
-                _xmlDoc.Declaration = new XDeclaration("1.0", null, null);
+                _xmlDoc.InsertBefore(_xmlDoc.CreateXmlDeclaration("1.0", null, null), currentElement);
             }
             else
             {
-                currentElement = new XElement(XName.Get(_name, _namespace));
-                _xmlElementStack.Peek().Add(currentElement);
+                currentElement = _xmlDoc.CreateElement(_name, _namespace);
+                _xmlElementStack.Peek().AppendChild(currentElement);
                 _xmlElementStack.Push(currentElement);
             }
 
@@ -592,7 +592,7 @@ namespace IxlaVel.Runtime.Standard16
                     {
                         if (CharacterChunkBit3() == EnumStringOrIndex.isoiIndex)
                         {
-                            currentElement.Add(new XText(GetEntry(_contentCharacterChunks, _lastValue).ToString()));
+                            currentElement.AppendChild(_xmlDoc.CreateTextNode(GetEntry(_contentCharacterChunks, _lastValue).ToString()));
                         }
                         else
                         {
@@ -603,7 +603,7 @@ namespace IxlaVel.Runtime.Standard16
                             {
                                 _contentCharacterChunks.Add(_lastString);
                             }
-                            currentElement.Add(new XText(_lastString));
+                            currentElement.AppendChild(_xmlDoc.CreateTextNode(_lastString));
                         }
                     }
                     else if (_lastByte == 0xE1)
@@ -628,13 +628,13 @@ namespace IxlaVel.Runtime.Standard16
             _xmlElementStack.Pop();
         }
 
-        private void AtrributeBit2(XElement elm)
+        private void AtrributeBit2(XmlElement elm)
         {
             if (QualifiedNameOrIndexBit2(_attributeNames) == EnumStringOrIndex.isoiIndex)
             {
                 QNameParts namenameParts = GetEntry(_attributeNames, _lastValue);
 
-                // Only the namespace and local name reach the XName. The prefix does not affect
+                // Only the namespace and local name reach the attribute. The prefix does not affect
                 // the attribute.
                 if (namenameParts._namespaceIndex > 0)
                 {
@@ -652,13 +652,13 @@ namespace IxlaVel.Runtime.Standard16
             {
                 if (_lastValue > 0)
                 {
-                    // SetAttributeValue replaces an existing attribute of the same name, so a
+                    // SetAttribute replaces an existing attribute of the same name, so a
                     // repeated name keeps its last value.
-                    elm.SetAttributeValue(XName.Get(_name, _namespace), GetEntry(_attributeValues, _lastValue).ToString());
+                    elm.SetAttribute(_name, _namespace, GetEntry(_attributeValues, _lastValue).ToString());
                 }
                 else
                 {
-                    elm.SetAttributeValue(XName.Get(_name, _namespace), "");
+                    elm.SetAttribute(_name, _namespace, "");
                 }
             }
             else
@@ -667,7 +667,7 @@ namespace IxlaVel.Runtime.Standard16
                 {
                     _attributeValues.Add(_lastString);
                 }
-                elm.SetAttributeValue(XName.Get(_name, _namespace), _lastString);
+                elm.SetAttribute(_name, _namespace, _lastString);
             }
         }
 
@@ -1435,10 +1435,10 @@ namespace IxlaVel.Runtime.Standard16
         private int _namespaceIndex;
         private int _localNameIndex;
 
-        private XDocument _xmlDoc;
+        private XmlDocument _xmlDoc;
         private BinaryReader _reader;
 
-        private Stack<XElement> _xmlElementStack = new Stack<XElement>();
+        private Stack<XmlElement> _xmlElementStack = new Stack<XmlElement>();
 
         private List<QNameParts> _attributeNames = new List<QNameParts>();
         private List<string> _attributeValues = new List<string>();

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Globalization;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Globalization;
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
 
     /// <summary>
@@ -499,7 +499,7 @@ namespace IxlaVel.Runtime.Standard16
         {
             // Numeric and boolean conversion types are written bare, so the value must already be
             // valid JSON literal text.
-            if (type >= Conversions.ConversionType.typeShort && type <= Conversions.ConversionType.typeBool || type >= Conversions.ConversionType.typeFloatingNumBetween0And1 && type <= Conversions.ConversionType.typeDoubleNumGreaterThanOrEqualTo0) 
+            if (type >= Conversions.ConversionType.type_i1 && type <= Conversions.ConversionType.type_r8 || type >= Conversions.ConversionType.type_boolean && type <= Conversions.ConversionType.type_integer)
             {
                 // don't write strings around numbers
                 TextWriter.Write(value);

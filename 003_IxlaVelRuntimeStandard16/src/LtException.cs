@@ -1,7 +1,7 @@
 using System;
 
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
 
     /// <summary>
@@ -106,6 +106,15 @@ namespace IxlaVel.Runtime.Standard16
         }
 
         /// <summary>
+        /// Constructor with an exception message.
+        /// </summary>
+        /// <param name="message">The exception message.</param>
+        public LtValidationException(string message)
+            : base(message, (string)null)
+        {
+        }
+
+        /// <summary>
         /// Constructor with exception message and path.
         /// </summary>
         /// <param name="message">The exception message.</param>
@@ -172,6 +181,15 @@ namespace IxlaVel.Runtime.Standard16
         /// Constructor.
         /// </summary>
         public LtInvalidNamespaceException()
+        {
+        }
+
+        /// <summary>
+        /// Constructor with an exception message.
+        /// </summary>
+        /// <param name="message">The exception message.</param>
+        public LtInvalidNamespaceException(string message)
+            : base(message, null)
         {
         }
 

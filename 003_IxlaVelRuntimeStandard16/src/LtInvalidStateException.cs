@@ -1,6 +1,6 @@
 using System;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
   /// <summary>
   /// Adds nothing to LtException; each constructor only forwards its arguments to the base.

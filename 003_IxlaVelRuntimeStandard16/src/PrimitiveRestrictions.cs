@@ -1,4 +1,4 @@
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
   /// <summary>
   /// Read-only set of schema limits, fixed at construction. The inclusive and exclusive bounds stay

@@ -1,6 +1,6 @@
 using System;
 
-namespace IxlaVel.Runtime.Standard16
+namespace IxlaVel.Runtime.Standard20
 {
   /// <summary>
   /// All state is static and shared by the whole process; it starts as unlicensed, expired and

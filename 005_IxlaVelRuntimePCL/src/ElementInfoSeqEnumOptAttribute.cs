@@ -1,8 +1,7 @@
 using System;
-using System.Xml.Linq;
 using System.Xml;
 
-namespace IxlaVel.Runtime.PCL
+namespace IxlaVel.Runtime.Standard20
 {
     /// <summary>
     /// An optional child element whose text is an enum value.
@@ -26,7 +25,7 @@ namespace IxlaVel.Runtime.PCL
             return ElementToXmlEnum(context, parentObj, xmlOut);
         }
 
-        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XElement xmlParent, ref XElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
+        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XmlElement xmlParent, ref XmlElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
         {
 
             // An absent or unmatched element leaves the property as it is and does not move the

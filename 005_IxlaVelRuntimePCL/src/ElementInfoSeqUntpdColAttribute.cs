@@ -1,7 +1,7 @@
 using System;
-using System.Xml.Linq;
+using System.Xml;
 
-namespace IxlaVel.Runtime.PCL
+namespace IxlaVel.Runtime.Standard20
 {
     /// <summary>
     /// A repeated child element of any type, read into an element collection.
@@ -12,7 +12,7 @@ namespace IxlaVel.Runtime.PCL
         {
         }
 
-        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XElement xmlParent, ref XElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
+        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XmlElement xmlParent, ref XmlElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
         {
             XmlCollectionBase col = (XmlCollectionBase)InvokePropertyGet(parentObj);
 
@@ -24,7 +24,7 @@ namespace IxlaVel.Runtime.PCL
             }
             else
             {
-                xmlChild = ((ElementCol)(Object)col).FromXmlLockElementName(ElementName, xmlChild != null ? xmlChild.Name.NamespaceName : "", xmlParent, xmlChild, context);
+                xmlChild = ((ElementCol)(Object)col).FromXmlLockElementName(ElementName, xmlChild != null ? xmlChild.NamespaceURI : "", xmlParent, xmlChild, context);
             }
 
             // Under a real element parent a bad item count throws. Under a pseudo parent it only

@@ -1,7 +1,6 @@
-using System.Xml.Linq;
 using System.Xml;
 
-namespace IxlaVel.Runtime.PCL
+namespace IxlaVel.Runtime.Standard20
 {
     /// <summary>
     /// A mandatory child element of any type.
@@ -28,7 +27,7 @@ namespace IxlaVel.Runtime.PCL
             return true;
         }
 
-        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XElement xmlParent, ref XElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
+        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XmlElement xmlParent, ref XmlElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
         {
             if (xmlChild == null)
             {
@@ -37,11 +36,11 @@ namespace IxlaVel.Runtime.PCL
             else
             {
                 XmlObjectBase theObject = (XmlObjectBase)InvokePropertyGet(parentObj);
-                XElement xmlLast = xmlChild;
+                XmlElement xmlLast = xmlChild;
 
                 // A child whose name differs from ElementName is left unread, so the cursor check
                 // below reports it as missing.
-                if (ElementName == "AnyElement" || ElementName == xmlChild.Name.LocalName)
+                if (ElementName == "AnyElement" || ElementName == xmlChild.LocalName)
                 {
                     xmlLast = theObject.FromXml(xmlParent, xmlChild, context, false);
                 }

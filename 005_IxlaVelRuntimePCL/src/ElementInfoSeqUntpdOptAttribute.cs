@@ -1,7 +1,6 @@
-using System.Xml.Linq;
 using System.Xml;
 
-namespace IxlaVel.Runtime.PCL
+namespace IxlaVel.Runtime.Standard20
 {
     /// <summary>
     /// An optional child element of any type.
@@ -23,16 +22,16 @@ namespace IxlaVel.Runtime.PCL
             return this.ElementToXmlCls(context, parentObj, xmlOut, false);
         }
 
-        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XElement xmlParent, ref XElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
+        protected internal override bool ElementFromXml(SerializationContext context, XmlObjectBase parentObj, XmlElement xmlParent, ref XmlElement xmlChild, string parentNamespace, XmlObjectBase.XmlElementType parentClassElementType)
         {
             if (xmlChild != null)
             {
                 // A fresh element is built with the namespace rules that apply to this member, and
                 // it is assigned only if it consumed something.
                 Element theObject = new Element(ElementName, ElementInfoAttribute.GetAnyDefaultNamespace(this.NamespaceRestriction, parentNamespace, this.TargetNamespace), this.NamespaceRestriction, this.TargetNamespace);
-                XElement xmlLast = xmlChild;
+                XmlElement xmlLast = xmlChild;
 
-                if (ElementName == "AnyElement" || ElementName == xmlChild.Name.LocalName)
+                if (ElementName == "AnyElement" || ElementName == xmlChild.LocalName)
                 {
                     xmlLast = theObject.FromXml(xmlParent, xmlChild, context, false);
                 }

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace IxlaVel.Runtime.PCL
+namespace IxlaVel.Runtime.Standard20
 {
     /// <summary>
     /// Binary data that is converted to and from text in the Fast Infoset encoding given by an

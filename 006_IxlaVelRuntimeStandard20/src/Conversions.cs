@@ -4,6 +4,7 @@ namespace IxlaVel.Runtime.Standard20
 
     using System;
     using System.Globalization;
+    using System.Numerics;
 
     #endregion
 
@@ -676,14 +677,14 @@ namespace IxlaVel.Runtime.Standard20
         public static string integerToString(BigInteger val)
         {
             // Base 10 both ways, so the text round-trips through integerFromString.
-            return val.ToString( 10 );
+            return val.ToString(CultureInfo.InvariantCulture);
         }
 
         public static BigInteger integerFromString(string val, WhitespaceUtils.WhitespaceRule whitespaceRule)
         {
             // The whitespace rule is not applied, so padding reaches the BigInteger parser
             // unchanged.
-            return new BigInteger(val, 10 );
+            return BigInteger.Parse(val, CultureInfo.InvariantCulture);
         }
 
         #endregion

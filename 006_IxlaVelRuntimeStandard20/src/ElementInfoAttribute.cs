@@ -9,7 +9,7 @@ namespace IxlaVel.Runtime.Standard20
     /// </summary>
     /// <exclude/>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple=false, Inherited=true)]
-    public abstract class ElementInfoAttribute : Attribute
+    public abstract class ElementInfoAttribute : System.Attribute
     {
         internal readonly string ElementName;
         internal readonly string ElementNamespace;

@@ -20,7 +20,7 @@ namespace IxlaVel.Runtime.Standard20
         {
             // A data member owns its own XML element; a pseudo element reads its content straight
             // from the parent's children.
-            if (_attributeClassElementType == XmlObjectBase.XmlElementType.DataMember)
+            if (_attributeClassElementType == XmlObjectBase.XmlElementType.Element)
             {
                 if (xmlChild != null && ElementInfoAttribute.DoesElementNameMatch(context, xmlChild, ElementName, ElementNamespace))
                 {

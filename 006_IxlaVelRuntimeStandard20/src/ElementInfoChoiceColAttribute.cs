@@ -29,7 +29,7 @@ namespace IxlaVel.Runtime.Standard20
             {
 				// We'll only keep this item if it's read something, or it's a temp collection - because we can read a zero element collection if it's the first item in a choice
 
-				if(parentClassElementType == XmlObjectBase.XmlElementType.DataMember)
+				if(parentClassElementType == XmlObjectBase.XmlElementType.Element)
 				{
 					xmlChild = curChild;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using IxlaVel.Runtime.Standard20.Conversions;
+using static IxlaVel.Runtime.Standard20.Conversions;
 
 namespace IxlaVel.Runtime.Standard20
 {

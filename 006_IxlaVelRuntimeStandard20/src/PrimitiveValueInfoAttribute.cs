@@ -9,7 +9,7 @@ namespace IxlaVel.Runtime.Standard20
     /// </summary>
     [System.AttributeUsage(System.AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
 
-    public class PrimitiveValueInfoAttribute : Attribute
+    public class PrimitiveValueInfoAttribute : System.Attribute
     {
         /// <summary>
         /// Left null until set from outside this class; while it is null, ToXml and FromXml do

@@ -48,7 +48,7 @@ namespace IxlaVel.Runtime.Standard20
             return elm.Name;
         }
 
-        internal static string GetXPath(XmlNode node)
+        internal static string GetXPath(this XmlNode node)
         {
             string Path = node.Name;
 

@@ -150,6 +150,14 @@ namespace IxlaVel.Runtime.Standard20
                 {
                         return xmlObject.FromXml(xmlParent, xmlChild, context, false);
                 }
+
+                /// <summary>
+                /// Parse this object from the XML element, as an element that is not an optional choice
+                /// </summary>
+                protected internal XmlElement FromXml(XmlElement xmlParent, XmlElement xmlChild, SerializationContext context)
+                {
+                        return FromXml(xmlParent, xmlChild, context, false);
+                }
                 #endregion
 
                 #region Public functions

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Numerics;
 using IxlaVel.Runtime.Standard20;
 
 namespace IxlaVel.Runtime.Standard20

@@ -8,7 +8,7 @@ namespace IxlaVel.Runtime.Standard20
     /// and subclasses inherit it.
     /// </summary>
     [System.AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
-    public class XmlObjectInfoAttribute : Attribute
+    public class XmlObjectInfoAttribute : System.Attribute
     {
         internal XmlObjectBase.XmlElementGroupType ElementGroupType;
         internal XmlObjectBase.XmlElementType ElementType;

@@ -1,0 +1,22 @@
+using System;
+
+namespace IxlaVel.Example
+{
+    // One verb a library: each does that library's caller's part.
+    internal static class Program
+    {
+        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]";
+
+        [STAThread]
+        private static int Main(string[] args)
+        {
+            string verb = args.Length > 0 ? args[0] : "";
+            switch (verb)
+            {
+                default:
+                    Console.WriteLine(Usage);
+                    return verb.Length == 0 ? 0 : 1;
+            }
+        }
+    }
+}
