@@ -110,7 +110,7 @@ namespace IxlaVel.Runtime.Standard20
 
             int iHeaderLen = ReadHeader();
 
-            // ReadHeader reads as many bytes as the longest declaration plus four, so the stream
+            // ReadHeader reads up to as many bytes as the longest declaration plus four, so the stream
             // is rewound to just after the header actually found. This seek is why Parse requires
             // CanSeek. The seek happens even when no header was recognised.
             stream.Seek(iHeaderLen, SeekOrigin.Begin);
@@ -148,8 +148,9 @@ namespace IxlaVel.Runtime.Standard20
                 }
             }
 
-            // Read Declaration
-            byte[] buffer = Move(size + 4);
+            // Read Declaration; a stream shorter than the longest declaration plus four is not an
+            // error here, as a short document (text XML or Fast Infoset) may still follow.
+            byte[] buffer = _reader.ReadBytes(size + 4);
 
             if (CheckHeader(buffer))
             {
@@ -159,7 +160,7 @@ namespace IxlaVel.Runtime.Standard20
             // Check headers with declaration
             for (int i = 0; i < FI_DECLARATION_LIST.Length; i++)
             {
-                if (Utils.CompareByteArrays(buffer, FI_DECLARATION_LIST[i], FI_DECLARATION_LIST[i].Length))
+                if (buffer.Length >= FI_DECLARATION_LIST[i].Length + 4 && Utils.CompareByteArrays(buffer, FI_DECLARATION_LIST[i], FI_DECLARATION_LIST[i].Length))
                 {
                     Byte[] A0010100 = new Byte[4];
 

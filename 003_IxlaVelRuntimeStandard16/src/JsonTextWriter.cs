@@ -119,14 +119,14 @@ namespace IxlaVel.Runtime.Standard20
             }
             set
             {
-                // Only CRLF and LF are accepted; any other value throws and leaves the current
+                // Only CRLF, LF and Xml (written as LF) are accepted; any other value throws and leaves the current
                 // setting unchanged.
                 if (value == EOLType.CRLF)
                 {
                     _EOLSequence = "\r\n";
 
                 }
-                else if (value == EOLType.LF)
+                else if (value == EOLType.LF || value == EOLType.Xml)
                 {
                     _EOLSequence = "\n";
                 }
@@ -604,7 +604,7 @@ namespace IxlaVel.Runtime.Standard20
                     {
                         TextWriter.Write("\r\n");
                     }
-                    else if (_EOLType == EOLType.LF)
+                    else if (_EOLType == EOLType.LF || _EOLType == EOLType.Xml)
                     {
                         TextWriter.Write('\n');
                     }

@@ -276,9 +276,9 @@ namespace IxlaVel.Runtime.Standard20
 
         protected internal override void ToXml(XmlWriter xmlOut, bool bNamespace, string namespaceUri, SerializationContext context, bool isOptionalChoice )
         {
-            // The fast path writes directly. Text is written after the children, so on read-back
-            // it follows them.
-            if (xmlOut is FastInfosetWriter)
+            // The Fast Infoset and JSON writers are written to directly. Text is written after the
+            // children, so on read-back it follows them.
+            if (xmlOut is FastInfosetWriter || xmlOut is JsonTextWriter)
             {
                 xmlOut.WriteStartElement(this._name, this._namespace);
                 this.AttributesToXml(xmlOut, context);
@@ -355,8 +355,24 @@ namespace IxlaVel.Runtime.Standard20
 
         public override void FromXml(string xmlIn, SerializationContext context)
         {
+            // The same licence check as every other XML read.
+            Registration.TestLicense();
+            if (Registration.IsExpired)
+            {
+                throw new LtException(_TrialExpired);
+            }
+
             XmlDocument doc = LoadXmlDocument(xmlIn, context);
             this.FromXml(doc.DocumentElement, doc.DocumentElement, context, false);
+        }
+
+        /// <summary>
+        /// The element given is this element itself, not its parent; streams and files are read
+        /// through here too.
+        /// </summary>
+        public override void FromXmlElement(XmlElement elm, SerializationContext context)
+        {
+            this.FromXml(elm, elm, context, false);
         }
 
         protected internal override XmlElement FromXml(XmlElement xmlParent, XmlElement xmlChild, SerializationContext context, bool isOptionalChoice)

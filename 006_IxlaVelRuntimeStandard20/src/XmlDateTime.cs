@@ -1794,6 +1794,13 @@ namespace IxlaVel.Runtime.Standard20
             _month = (byte)a;
             a = _year + c * timeSpan.Years + b;
             _year = (short)a;
+            // The day is pinned to the last day of the month reached, so Jan 31 plus one month
+            // gives Feb 28 (Feb 29 in a leap year).
+            var maxDay = (_month != 2 || IsLeapYear(_year)) ? g_monthMax[_month - 1] : 28;
+            if (_day > maxDay)
+            {
+                _day = (byte)maxDay;
+            }
             // Each time field adds the carry from the field below it, then keeps the remainder and
             // passes the floor quotient up. Example: 999 ms plus 2 ms gives 1001, so 1 is carried
             // into seconds and 1 ms is kept.

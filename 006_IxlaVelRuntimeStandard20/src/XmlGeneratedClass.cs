@@ -533,7 +533,7 @@ namespace IxlaVel.Runtime.Standard20
 							{
 								if ( context.PersistUnknownAttributes == true )
 								{
-									UnknownAttributes.Add( new Attribute( attrib.Name, attrib.Value, attrib.NamespaceURI ) );
+									UnknownAttributes.Add( new Attribute( attrib.LocalName, attrib.Value, attrib.NamespaceURI ) );
 								}
 							}
 						}

@@ -59,7 +59,7 @@ namespace IxlaVel.Runtime.Standard20
 
                 #endregion
 
-                const string _TrialExpired = "Trial License Expired";
+                protected const string _TrialExpired = "Trial License Expired";
                 /// <summary>
                 /// clone this object
                 /// </summary>
@@ -773,10 +773,8 @@ namespace IxlaVel.Runtime.Standard20
                         // which.
                         XmlDocument xmlDoc = LoadXmlDocument(stream, context);
                         // A document with no root element leaves DocumentElement null, and this
-                        // line then throws.
-                        XmlElement firstChild = XmlObjectHelper.FindFirstSliblingElement(xmlDoc.DocumentElement.FirstChild);
-
-                        this.FromXml(xmlDoc.DocumentElement, firstChild, context, false);
+                        // line then throws. The root is read as FromXmlElement reads it.
+                        this.FromXmlElement(xmlDoc.DocumentElement, context);
                 }
 
                 /// <summary>

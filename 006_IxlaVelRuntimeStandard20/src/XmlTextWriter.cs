@@ -101,7 +101,7 @@ namespace IxlaVel.Runtime.Standard20
             {
                 return this._EOLType;
             }
-            // Only LF and CRLF are accepted; any other value throws and leaves the current setting
+            // Only LF, CRLF and Xml (written as LF) are accepted; any other value throws and leaves the current setting
             // unchanged.
             set
             {
@@ -109,7 +109,7 @@ namespace IxlaVel.Runtime.Standard20
                 {
                     this._EOLSequence = "\r\n";
                 }
-                else if (value == EOLType.LF)
+                else if (value == EOLType.LF || value == EOLType.Xml)
                 {
                     this._EOLSequence = "\n";
                 }
@@ -554,7 +554,7 @@ namespace IxlaVel.Runtime.Standard20
                                 {
                                     _buffer.Write("\r\n");
                                 }
-                                else if (eolType == EOLType.LF)
+                                else if (eolType == EOLType.LF || eolType == EOLType.Xml)
                                 {
                                     _buffer.Write('\n');
                                 }

@@ -1,0 +1,214 @@
+using System;
+using System.IO;
+using System.Numerics;
+using System.Text;
+using System.Xml;
+using IxlaVel.Runtime.Standard20;
+using Xunit;
+using RtAttribute = IxlaVel.Runtime.Standard20.Attribute;
+
+namespace IxlaVel.Tests.Runtime
+{
+    public class RuntimeTests
+    {
+        internal static XmlElement Parse(string xml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return doc.DocumentElement;
+        }
+
+        // The job: an untyped Element from a DOM, then the guarded calls refuse without a licence.
+        [Fact]
+        public void ElementFromDomThenLicenceRefusal()
+        {
+            var element = new Element(Parse("<p:r xmlns:p='urn:a' k='v'><c/><c>t</c></p:r>"));
+            Assert.Equal("r", element.Name);
+            Assert.Equal("urn:a", element.Namespace);
+            Assert.Single(element.Attributes);
+            Assert.Equal(2, element.ChildElements.Count);
+            Assert.Equal("t", element.ChildElements[1].Text);
+
+            Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.ToXml()).Message);
+            Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.ToJson()).Message);
+            Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.FromXml("<r/>")).Message);
+        }
+
+        [Fact]
+        public void FromXmlElementKeepsTheRoot()
+        {
+            var element = new Element();
+            element.FromXmlElement(Parse("<root a='1'><x/><y/></root>"));
+            Assert.Equal("root", element.Name);
+            Assert.Equal("1", element.Attributes[0].Value);
+            Assert.Equal(2, element.ChildElements.Count);
+            Assert.Equal("x", element.ChildElements[0].Name);
+        }
+
+        [Fact]
+        public void CollectionsCheckNamespacesAndFireEvents()
+        {
+            var col = new ElementCol("urn:d", "urn:d", "", 0, -1);
+            int added = 0, removed = 0;
+            col.OnCollectionAddComplete += (s, e) => added++;
+            col.OnCollectionRemoveComplete += (s, e) => removed++;
+            col.Add("a");
+            col.Add("b", "urn:d");
+            Assert.Throws<LtInvalidNamespaceException>(() => col.Add("c", "urn:other"));
+            col.RemoveAt(0);
+            Assert.Equal(1, col.Count);
+            Assert.Equal("b", col[0].Name);
+            Assert.Equal(2, added);
+            Assert.Equal(1, removed);
+            Assert.Throws<LtInvalidParamException>(() => col.RemoveAt(5));
+
+            var list = (System.Collections.IList)col;
+            list.Clear();
+            Assert.Equal(0, col.Count);
+
+            var attrs = new AttributeCol("", "urn:x", "");
+            Assert.Equal("urn:x", attrs.Namespace);
+            RtAttribute at = attrs.Add("n", "v");
+            Assert.Throws<LtInvalidNamespaceException>(() => at.SetNamespace("urn:z"));
+            Assert.Throws<Exception>(() => attrs.ToXmlElements(Encoding.UTF8, EOLType.LF, SerializationContext.Default));
+        }
+
+        [Fact]
+        public void ConversionsBothWays()
+        {
+            var big = BigInteger.Parse("123456789012345678901234567890");
+            Assert.Equal("123456789012345678901234567890", Conversions.ToString(Conversions.ConversionType.type_integer, big, null));
+            Assert.Equal(big, Conversions.FromString(Conversions.ConversionType.type_integer, "123456789012345678901234567890", WhitespaceUtils.WhitespaceRule.Collapse));
+            Assert.Equal(-5, Conversions.FromString(Conversions.ConversionType.type_i4, "-5", WhitespaceUtils.WhitespaceRule.Collapse));
+            Assert.Equal("true", Conversions.ToString(Conversions.ConversionType.type_boolean, true, null));
+            Assert.Equal(1.5m, Conversions.FromString(Conversions.ConversionType.type_decimal, "1.5", WhitespaceUtils.WhitespaceRule.Collapse));
+            Assert.Equal("2.5", Conversions.ToString(Conversions.ConversionType.type_r8, 2.5, null));
+            Assert.ThrowsAny<Exception>(() => Conversions.FromString(Conversions.ConversionType.type_i4, "x", WhitespaceUtils.WhitespaceRule.Collapse));
+        }
+
+        [Fact]
+        public void DateTimeParseFormatAndMonthArithmetic()
+        {
+            XmlDateTime dt = XmlDateTime.Parse("2024-01-31");
+            Assert.Equal("2024-01-31", dt.ToString());
+            var month = new XmlDateTimeSpan();
+            month.ParseXSDDuration("P1M");
+            Assert.Equal("P1M", month.ToString());
+            Assert.Equal("2024-02-29", (dt + month).ToString());
+            Assert.Equal("2023-02-28", (XmlDateTime.Parse("2023-01-31") + month).ToString());
+            Assert.Equal("2023-12-31", (dt - month).ToString());
+
+            var span = new XmlDateTimeSpan();
+            span.ParseXSDDuration("P1DT2H");
+            Assert.Equal("2024-02-01T02:00:00", (XmlDateTime.Parse("2024-01-31T00:00:00") + span).ToString());
+            Assert.ThrowsAny<Exception>(() => XmlDateTime.Parse("2024-13-01"));
+        }
+
+        [Fact]
+        public void BinaryDataAndWhitespace()
+        {
+            var bin = new BinaryData("0aFF", BinaryData.Encoding.Hex);
+            Assert.Equal(new byte[] { 0x0A, 0xFF }, bin.Data);
+            Assert.Equal("Cv8=", bin.Base64Encoded);
+            Assert.Equal(new byte[] { 1, 2, 3 }, new BinaryData("AQID", BinaryData.Encoding.Base64).Data);
+
+            Assert.Equal("a b", WhitespaceUtils.Collapse("  a \t\n b "));
+            Assert.Equal(" a  b", WhitespaceUtils.Replace("\ta\n b"));
+        }
+
+        [Fact]
+        public void JsonTextToXml()
+        {
+            string xml = JsonTextReader.ConvertJsonToXml(new StringReader("{\"person\": {\"name\": \"Ann\", \"age\": 30}}"), new SerializationContext());
+            XmlElement root = Parse(xml);
+            Assert.Equal("person", root.LocalName);
+            Assert.Equal("Ann", root["name"].InnerText);
+            Assert.Equal("30", root["age"].InnerText);
+        }
+
+        [Fact]
+        public void ElementWritesItsContentAsJson()
+        {
+            var element = new Element(Parse("<p><name>Ann</name></p>"));
+            var text = new StringWriter();
+            var json = new JsonTextWriter(text);
+            json.WriteStartDocument();
+            element.ToXml(json, true, "", SerializationContext.Default, false);
+            json.WriteEndDocument();
+            Assert.Contains("Ann", text.ToString());
+            Assert.Contains("name", text.ToString());
+        }
+
+        [Fact]
+        public void EolXmlIsWrittenAsLf()
+        {
+            var writer = new IxlaVel.Runtime.Standard20.XmlTextWriter { EOLType = EOLType.Xml };
+            writer.WriteStartElement("a", "");
+            writer.WriteString("1\n2", Conversions.ConversionType.type_string, false);
+            writer.WriteEndElement();
+            Assert.DoesNotContain("\r", writer.TextWriter.ToString());
+        }
+
+        [Fact]
+        public void FastInfosetRoundTripOfASmallDocument()
+        {
+            foreach (var decl in new[] { FastInfosetConsts.FInfoDecl.FInfoDecl_NONE, FastInfosetConsts.FInfoDecl.FInfoDecl_1_0_FINF })
+            {
+                var ms = new MemoryStream();
+                var bw = new BinaryWriter(ms);
+                var fi = new FastInfosetWriter(bw, new SerializationContext().FIContext);
+                fi.WriteStartDocument(decl);
+                fi.WriteStartElement("a", "urn:x");
+                fi.WriteAttributeString("k", "", "v", Conversions.ConversionType.type_string);
+                fi.WriteString("hi", Conversions.ConversionType.type_string, false);
+                fi.WriteEndElement();
+                fi.WriteEndDocument();
+                bw.Flush();
+                ms.Position = 0;
+
+                XmlDocument doc = XmlObjectBase.LoadXmlDocument(ms, new SerializationContext());
+                Assert.Equal("a", doc.DocumentElement.LocalName);
+                Assert.Equal("urn:x", doc.DocumentElement.NamespaceURI);
+                Assert.Equal("v", doc.DocumentElement.GetAttribute("k"));
+                Assert.Equal("hi", doc.DocumentElement.InnerText);
+            }
+
+            // A short text document is still read as XML.
+            XmlDocument small = XmlObjectBase.LoadXmlDocument(new MemoryStream(Encoding.UTF8.GetBytes("<a/>")), new SerializationContext());
+            Assert.Equal("a", small.DocumentElement.Name);
+        }
+    }
+}
+
+namespace IxlaVel.Tests.Runtime
+{
+    public class GeneratedClassTests
+    {
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "a", "", true, false, false)]
+        private class Plain : XmlGeneratedClass
+        {
+            protected override void Init() { }
+            public override object Clone() { return new Plain(); }
+            public override XmlObjectBase GetBase() { return this; }
+            protected internal override string TargetNamespace { get { return ""; } }
+            public override string Namespace { get { return ""; } }
+
+            public void ReadAttributes(XmlElement elm, SerializationContext context)
+            {
+                ProcessAttributesFromXml(context, elm, true);
+            }
+        }
+
+        [Fact]
+        public void UnknownAttributeIsKeptUnderItsLocalName()
+        {
+            var plain = new Plain();
+            var context = new SerializationContext { IgnoreUnknownAttributes = true, PersistUnknownAttributes = true };
+            plain.ReadAttributes(RuntimeTests.Parse("<a xmlns:p='urn:p' p:q='1'/>"), context);
+            Assert.Equal("q", plain.UnknownAttributes[0].Name);
+            Assert.Equal("urn:p", plain.UnknownAttributes[0].Namespace);
+
+            Assert.Throws<LtValidationException>(() => new Plain().ReadAttributes(RuntimeTests.Parse("<a b='1'/>"), new SerializationContext()));
+        }
+    }
+}
