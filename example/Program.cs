@@ -5,7 +5,7 @@ namespace IxlaVel.Example
     // One verb a library: each does that library's caller's part.
     internal static class Program
     {
-        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml>";
+        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml> | viewer <file.xml>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -15,6 +15,8 @@ namespace IxlaVel.Example
             {
                 case "runtime" when args.Length == 2:
                     return RuntimeVerb.Run(args[1]);
+                case "viewer" when args.Length == 2:
+                    return ViewerVerb.Run(args[1]);
                 default:
                     Console.WriteLine(Usage);
                     return verb.Length == 0 ? 0 : 1;

@@ -239,13 +239,14 @@ namespace IxlaVel.Viewer.Standard20 {
         }
 
         /// <summary>
-        /// The item type comes from the first public Add whose first parameter isn't object, since
-        /// typed collections expose Add(T) next to IList.Add(object). Returns null when only
-        /// Add(object) is found.
+        /// The item type comes from the typed Add(T): the first public one-parameter Add that
+        /// returns nothing and whose parameter isn't object. Typed collections expose it next to
+        /// IList.Add(object) and to overloads that build and return an item, such as
+        /// ElementCol's Add(string name). Returns null when no such Add is found.
         /// </summary>
         internal static Type GetTypeInCollection(IList objCol) {
             foreach (MethodInfo miAdd in objCol.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)) {
-                if (miAdd.Name == "Add") {
+                if (miAdd.Name == "Add" && miAdd.GetParameters().Length == 1 && miAdd.ReturnType == typeof(void)) {
                     if (miAdd.GetParameters().GetValue(0) is ParameterInfo) {
                         if (((ParameterInfo)miAdd.GetParameters().GetValue(0)).ParameterType != typeof(object)) {
                             return ((ParameterInfo)miAdd.GetParameters().GetValue(0)).ParameterType;
@@ -328,6 +329,24 @@ namespace IxlaVel.Viewer.Standard20 {
                 webBrowserXml.Navigate(filename);
             } catch (Exception) {
                 return;
+            }
+        }
+
+        /// <summary>
+        /// Shows the node's object in the XML pane; a null Tag stands for the root object. Runtime
+        /// objects are serialized, anything else is shown as text, and a failure shows its message.
+        /// </summary>
+        private void UpdateXmlWindow(TreeNode nd) {
+            try {
+                object obj = (nd.Tag == null) ? m_RootObj : ((TreeNodeData)nd.Tag).ObjectData;
+
+                if (obj is XmlObjectInterface) {
+                    DisplayData(((XmlObjectInterface)obj).ToXml(true, System.Xml.Formatting.Indented, EOLType.Xml));
+                } else {
+                    DisplayText((obj == null) ? "null" : obj.ToString());
+                }
+            } catch (Exception e) {
+                DisplayText(GetExceptionText(e));
             }
         }
 
@@ -606,8 +625,12 @@ namespace IxlaVel.Viewer.Standard20 {
 
                     // The rebuilt node is inserted at tnParent.Index before the old one is
                     // removed, so it keeps its place among its siblings.
-                    tnParent.Parent.Nodes.Insert(tnParent.Index, CreateCollection(GetDepth(tnParent), data2.ObjParent, data2.PropInfo));
+                    TreeNode tnCollection = CreateCollection(GetDepth(tnParent) - 1, data2.ObjParent, data2.PropInfo);
+                    tnParent.Parent.Nodes.Insert(tnParent.Index, tnCollection);
                     tnParent.Remove();
+                    // The removed item's node left the tree with its parent, so the rebuilt
+                    // collection node becomes the selection that is refreshed below.
+                    TreeViewCtrl.SelectedNode = tnCollection;
                 } catch (Exception ex) {
                     MessageBox.Show(this, string.Format("Failed to remove item from collection\n{0}", GetExceptionText(ex)));
                 }
@@ -654,11 +677,18 @@ namespace IxlaVel.Viewer.Standard20 {
 
                 if (TreeViewCtrl.SelectedNode.Parent.Tag != null) {
                     TreeNode tnSelected = TreeViewCtrl.SelectedNode.Parent;
-                    TreeNodeDataClass data2 = (TreeNodeDataClass)tnSelected.Tag;
+                    TreeNode tn;
 
                     // Passing one less than the tree depth reproduces the depth the original node
-                    // was labelled with.
-                    TreeNode tn = CreateClass(GetDepth(tnSelected) - 1, data2.ObjParent, data2.PropInfo);
+                    // was labelled with. A parent that is an item of a collection is rebuilt from
+                    // its list and index.
+                    if (tnSelected.Tag is TreeNodeDataClassInCol) {
+                        TreeNodeDataClassInCol data2 = (TreeNodeDataClassInCol)tnSelected.Tag;
+                        tn = CreateClassInCol(GetDepth(tnSelected) - 1, data2.Index, data2.ObjParentCol);
+                    } else {
+                        TreeNodeDataClass data2 = (TreeNodeDataClass)tnSelected.Tag;
+                        tn = CreateClass(GetDepth(tnSelected) - 1, data2.ObjParent, data2.PropInfo);
+                    }
                     tnSelected.Parent.Nodes.Insert(tnSelected.Index, tn);
 
                     tnSelected.Remove();

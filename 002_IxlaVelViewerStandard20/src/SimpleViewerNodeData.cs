@@ -267,10 +267,10 @@ namespace IxlaVel.Viewer.Standard20 {
 
             /// <summary>
             /// Returns nothing for Namespace, for IsValid* properties, and when the companion reads
-            /// false. Strings and chars are quoted, bools lowercased, and integers and float
-            /// written via ToString. Enums are written as Type.Member with '+' turned into '.'.
-            /// Every other type becomes Type.Parse("text"). A null value throws inside the try and
-            /// gives an empty string.
+            /// false. Strings and chars are quoted and escaped, bools lowercased, integers written via
+            /// ToString and floats in invariant form with an f suffix. Enums are written as
+            /// Type.Member with '+' turned into '.'. Every other type becomes Type.Parse("text"). A
+            /// null value throws inside the try and gives an empty string.
             /// </summary>
             public override string GetCode(string parentObjName) {
                 try {
@@ -291,11 +291,15 @@ namespace IxlaVel.Viewer.Standard20 {
                     object val = PropInfo.GetValue(ObjParent, null);
 
                     if (PropInfo.PropertyType.Equals(typeof(string))) {
-                        return parentObjName + "." + PropInfo.Name + " = \"" + val.ToString() + "\";\r\n";
+                        return parentObjName + "." + PropInfo.Name + " = \"" + EscapeCode(val.ToString(), '"') + "\";\r\n";
                     }
 
                     if (PropInfo.PropertyType.Equals(typeof(char))) {
-                        return parentObjName + "." + PropInfo.Name + " = '" + val.ToString() + "';\r\n";
+                        return parentObjName + "." + PropInfo.Name + " = '" + EscapeCode(val.ToString(), '\'') + "';\r\n";
+                    }
+
+                    if (PropInfo.PropertyType.Equals(typeof(System.Single))) {
+                        return parentObjName + "." + PropInfo.Name + " = " + ((float)val).ToString("R", System.Globalization.CultureInfo.InvariantCulture) + "f;\r\n";
                     }
 
                     if (PropInfo.PropertyType.Equals(typeof(bool))) {
@@ -303,7 +307,7 @@ namespace IxlaVel.Viewer.Standard20 {
                     }
 
                     if (PropInfo.PropertyType.Equals(typeof(System.Int64)) || PropInfo.PropertyType.Equals(typeof(System.Int32)) || PropInfo.PropertyType.Equals(typeof(System.Int16)) ||
-                        PropInfo.PropertyType.Equals(typeof(System.UInt64)) || PropInfo.PropertyType.Equals(typeof(System.UInt32)) || PropInfo.PropertyType.Equals(typeof(System.UInt16)) || PropInfo.PropertyType.Equals(typeof(System.Byte)) || PropInfo.PropertyType.Equals(typeof(System.SByte)) || PropInfo.PropertyType.Equals(typeof(System.Single))) {
+                        PropInfo.PropertyType.Equals(typeof(System.UInt64)) || PropInfo.PropertyType.Equals(typeof(System.UInt32)) || PropInfo.PropertyType.Equals(typeof(System.UInt16)) || PropInfo.PropertyType.Equals(typeof(System.Byte)) || PropInfo.PropertyType.Equals(typeof(System.SByte))) {
                         return parentObjName + "." + PropInfo.Name + " = " + val.ToString() + ";\r\n";
                     }
 
@@ -320,6 +324,30 @@ namespace IxlaVel.Viewer.Standard20 {
 
             public override Type ObjectType {
                 get { return this.PropInfo.PropertyType; }
+            }
+
+            /// <summary>
+            /// Escapes text for a C# literal closed by quote: backslashes, the quote and control
+            /// characters.
+            /// </summary>
+            private static string EscapeCode(string text, char quote) {
+                System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                foreach (char c in text) {
+                    if (c == '\\' || c == quote) {
+                        sb.Append('\\').Append(c);
+                    } else if (c == '\n') {
+                        sb.Append("\\n");
+                    } else if (c == '\r') {
+                        sb.Append("\\r");
+                    } else if (c == '\t') {
+                        sb.Append("\\t");
+                    } else if (char.IsControl(c)) {
+                        sb.AppendFormat("\\u{0:x4}", (int)c);
+                    } else {
+                        sb.Append(c);
+                    }
+                }
+                return sb.ToString();
             }
         }
 
