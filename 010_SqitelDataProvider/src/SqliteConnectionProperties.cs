@@ -14,9 +14,11 @@ namespace SqitelDataProvider
 
         public override void Test()
         {
-            // Reading through the indexer returns null when the key is absent, and the length
-            // check covers an empty value.
-            string fileName = base.ConnectionStringBuilder["Data Source"] as string;
+            // TryGetValue gives null when the key is absent (the indexer would throw), and the
+            // length check covers an empty value.
+            object value;
+            base.ConnectionStringBuilder.TryGetValue("Data Source", out value);
+            string fileName = value as string;
             if (fileName == null || fileName.Length == 0)
             {
                 throw new InvalidOperationException("Data Source has not been set");
@@ -33,8 +35,11 @@ namespace SqitelDataProvider
         {
             get
             {
-                // A value that is present but not a string makes this cast throw.
-                return !string.IsNullOrEmpty((string)base.ConnectionStringBuilder["Data Source"]);
+                // An absent key reads as null; a value that is present but not a string makes this
+                // cast throw.
+                object value;
+                base.ConnectionStringBuilder.TryGetValue("Data Source", out value);
+                return !string.IsNullOrEmpty((string)value);
             }
         }
     }

@@ -1,5 +1,5 @@
 using Microsoft.Data.ConnectionUI;
-using SqliteDataProvider.Properties;
+using MySqlDataProvider.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
