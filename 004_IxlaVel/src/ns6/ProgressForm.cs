@@ -66,9 +66,9 @@ namespace ns6
             set
             {
                 this.progressMode = value;
-                // None hides the bar. Continous shows a moving marquee with no amount, and other
-                // modes show a filled bar.
-                _progress.Visible = progressMode != ProgressMode.None;
+                // Description (text only) hides the bar. Continous shows a moving marquee with no
+                // amount, and Percent shows a filled bar.
+                _progress.Visible = progressMode != ProgressMode.Description;
                 if (progressMode == ProgressMode.Continous)
                 {
                     _progress.Style = ProgressBarStyle.Marquee;

@@ -10,6 +10,6 @@ namespace IxlaVel.Common
 	/// </summary>
 	public interface IFileDrop
 	{
-		event EventHandler<FileDropEventArgs> FilesDropped;
+		event EventHandler<FilesDroppedEventArgs> FilesDropped;
 	}
 }

@@ -128,7 +128,7 @@ namespace IxlaVel.Common
 
             // The instance comes from the MEF container, so the type must be exported there;
             // GetExportedValue throws when no export or more than one export matches.
-            var obj = mefContainer.GetExportedValue(type);
+            var obj = mefContainer.GetExports(type, null, null).Single().Value;
 
             if (obj == null)
                 throw new InvalidOperationException($"Failed to create an instance of the class {className}");

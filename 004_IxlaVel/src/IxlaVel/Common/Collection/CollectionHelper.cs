@@ -671,7 +671,7 @@ namespace IxlaVel.Common.Collection
             return success;
         }
 
-        public static IEnumerable<T> WrapItemInEnumerator<T>(T item)
+        public static IEnumerable<T> WrapItemInEnumerator<T>(this T item)
         {
             yield return item;
         }

@@ -44,14 +44,10 @@ namespace IxlaVel.Common.Net
 		/// </summary>
 		public override void Write( char ch )
 		{
-			// Little-endian defers to BinaryWriter, which encodes the char with the writer's
-			// encoding, so the byte count follows that encoding. Big-endian writes the raw UTF-16
-			// unit as two bytes through Write(short), so 'A' becomes 0x00 0x41. The cast keeps the
-			// bits, so 0xFFFF becomes -1.
-			if( _byteOrder == ByteOrder.LittleEndian )
-				base.Write( ch );
-			else
-				Write( (short)ch );
+			// Both orders write the raw UTF-16 unit as two bytes through Write(short), as
+			// BinaryReaderEx.ReadChar reads it: 'A' becomes 0x00 0x41 big-endian and 0x41 0x00
+			// little-endian. The cast keeps the bits, so 0xFFFF becomes -1.
+			Write( (short)ch );
 		}
 
 		/// <summary>
@@ -60,12 +56,9 @@ namespace IxlaVel.Common.Net
 		/// </summary>
 		public override void Write( char[] chars )
 		{
-			// Big-endian writes each char through Write(char), at two bytes per character.
-			if( _byteOrder == ByteOrder.LittleEndian )
-				base.Write( chars );
-			else
-				foreach( var ch in chars )
-					Write( ch );
+			// Each char goes through Write(char), at two bytes per character in either order.
+			foreach( var ch in chars )
+				Write( ch );
 		}
 
 		/// <summary>
