@@ -219,7 +219,8 @@ namespace IxlaVel.Common
                         // Bytes from 127 up are cast straight to the char with the same code.
                         line[charColumn] = (b < 32 ? '·' : (char) b);
                     }
-                    hexColumn += ((j == 8) ? 4 : 3);
+                    // One extra space after the 8th byte splits the row into two halves.
+                    hexColumn += ((j == 7) ? 4 : 3);
                     charColumn += 1;
                 }
                 result.Append(line);
@@ -238,7 +239,7 @@ namespace IxlaVel.Common
 
         /// <summary>
         /// Each byte becomes preHexChar, two uppercase digits, then postHexChar. separator is added
-        /// before every byte at array index above 0. For example, {0x1A, 0xFF} with "0x" and ","
+        /// before every byte but the first one written. For example, {0x1A, 0xFF} with "0x" and ","
         /// gives "0x1A,0xFF".
         /// </summary>
         public static string HexEncode(this byte[] bin, int startOffset, int length, string preHexChar = null,
@@ -254,7 +255,7 @@ namespace IxlaVel.Common
             var max = startOffset + length;
             for (int i = startOffset; i < max; i++)
             {
-                if (separator != null && i > 0) hexString.Append(separator);
+                if (separator != null && i > startOffset) hexString.Append(separator);
                 if (preHexChar != null) hexString.Append(preHexChar);
                 hexString.Append(HEXChars[bin[i] >> 4]);
                 hexString.Append(HEXChars[bin[i] & 0xf]);

@@ -129,8 +129,8 @@ namespace IxlaVel.Common {
 		#region WriteCode
 
 		/// <summary>
-		/// Only tabs and newlines are found individually. All other characters in a run are added
-		/// in bulk once the last one is found.
+		/// Only tabs and newlines are found individually. The other characters are added in bulk,
+		/// a run at a time, before each tab or newline and after the last one.
 		/// </summary>
 		public override void Write(string value) {
 			_textWriter.Write(value);
@@ -143,6 +143,9 @@ namespace IxlaVel.Common {
 			int foundIndex;
 
 			while ((foundIndex = value.IndexOfAny(charsToScan, fromIndex)) != -1) {
+				// The run of ordinary characters before this tab or newline.
+				_colIndex += foundIndex - fromIndex;
+				_colPosition += foundIndex - fromIndex;
 				if (value[foundIndex] == '\n') {
 					_lineNumber++;
 					_colIndex = 0;
@@ -155,7 +158,7 @@ namespace IxlaVel.Common {
 				fromIndex = foundIndex + 1;
 			}
 			// Counts the characters after the last tab or newline. For "ab\tcd" with TabWidth 4:
-			// the tab moves to 4, then 2 is added, giving position 6 and index 5.
+			// "ab" gives 2, the tab moves to 4, then 2 is added, giving position 6 and index 5.
 			_colIndex += value.Length - fromIndex;
 			_colPosition += value.Length - fromIndex;
 		}

@@ -356,9 +356,8 @@ namespace IxlaVel.Common
 
         public override int GetHashCode()
         {
-            // Uses reference hashing while Equals compares values, so equal selections can hash
-            // differently.
-            return base.GetHashCode();
+            // Built from the same four values Equals compares, so equal selections hash equally.
+            return ((StartLine * 397 ^ StartCol) * 397 ^ EndLine) * 397 ^ EndCol;
         }
 
         public override string ToString()
