@@ -5,7 +5,7 @@ namespace IxlaVel.Example
     // One verb a library: each does that library's caller's part.
     internal static class Program
     {
-        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml> | viewer <file.xml> | sqlite <file.db> | fpml";
+        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml> | viewer <file.xml> | sqlite <file.db> | fpml | tree";
 
         [STAThread]
         private static int Main(string[] args)
@@ -21,6 +21,8 @@ namespace IxlaVel.Example
                     return SqliteVerb.Run(args[1]);
                 case "fpml":
                     return FpmlVerb.Run();
+                case "tree":
+                    return TreeVerb.Run();
                 default:
                     Console.WriteLine(Usage);
                     return verb.Length == 0 ? 0 : 1;

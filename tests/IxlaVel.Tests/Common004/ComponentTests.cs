@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using IxlaVel.Common;
+using IxlaVel.Common.Collection;
+using IxlaVel.Common.PropertyGrid;
+using IxlaVel.Common.UI;
+using IxlaVel.Common.ViewModel;
+using Xunit;
+
+namespace IxlaVel.Tests.Common004
+{
+    public class ComponentTests
+    {
+        public class Person : INotifyPropertyChanged
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return name; }
+                set
+                {
+                    name = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Name"));
+                }
+            }
+
+            public Person Friend { get; set; }
+
+            public event PropertyChangedEventHandler PropertyChanged;
+        }
+
+        public class PersonView : ViewModelItem<Person>
+        {
+            public PersonView(ViewModelMapper mapper, Person model) : base(mapper, model) { }
+
+            public string Name => Model.Name;
+
+            protected override void MapDependantProperties(string modelProperty, List<string> dependantViewModelProperties)
+            {
+                dependantViewModelProperties.Add(modelProperty);
+            }
+        }
+
+        private class People : ObservableCollection<Person>, IObservableList<Person>
+        {
+        }
+
+        private class PersonViews : ViewModelCollection<Person, PersonView>
+        {
+            public PersonViews(ViewModelMapper mapper, IObservableList<Person> source) : base(mapper, source) { }
+        }
+
+        [Fact]
+        public void ViewModelsFollowTheirModels()
+        {
+            var mapper = new ViewModelMapper();
+            var people = new People { new Person { Name = "Ann" } };
+            var views = new PersonViews(mapper, people);
+            Assert.Equal("Ann", views[0].Name);
+            Assert.Same(views[0], mapper.FindOrCreateModelView<Person, PersonView>(people[0]));
+
+            int changes = 0;
+            views.CollectionChanged += (s, e) => changes++;
+            people.Add(new Person { Name = "Bob" });
+            Assert.Equal(2, views.Count);
+            Assert.Equal("Bob", views[1].Name);
+            Assert.True(changes > 0);
+
+            string changed = null;
+            views[0].PropertyChanged += (s, e) => changed = e.PropertyName;
+            people[0].Name = "Anne";
+            Assert.Equal("Name", changed);
+            views.RemoveAt(0);
+            Assert.Equal("Bob", people.Single().Name);
+        }
+
+        private class Settings : StringBackedDictionary
+        {
+            private readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+            public override bool DoesValueExist(string propertyName) => values.ContainsKey(propertyName);
+
+            public override void RemoveValue(string propertyName) => values.Remove(propertyName);
+
+            public override void SetValueAsString(string propertyName, string value) => values[propertyName] = value;
+
+            protected override string FindValue(string propertyName) => values.TryGetValue(propertyName, out string value) ? value : null;
+        }
+
+        [Fact]
+        public void StringBackedDictionaryTypedValues()
+        {
+            var settings = new Settings();
+            settings.SetValueAsInt32("Count", 42);
+            settings.SetValueAsBool("On", true);
+            settings.SetValueAsDouble("Ratio", 0.25);
+            settings.SetValueAsDate("When", new DateTime(2026, 3, 4));
+            settings.SetValueAsEnum("State", FormWindowState.Minimized);
+            Assert.Equal(42, settings.GetValueAsInt32("count"));
+            Assert.True(settings.GetValueAsBool("On"));
+            Assert.Equal(0.25, settings.GetValueAsDouble("Ratio"));
+            Assert.Equal(new DateTime(2026, 3, 4), settings.GetValueAsDate("When"));
+            Assert.Equal(FormWindowState.Minimized, settings.GetValueAsEnum<FormWindowState>("State"));
+            Assert.Equal(7, settings.GetValueAsInt32("Missing", 7));
+            settings.SetValueAsString("State", " Bogus ");
+            Assert.ThrowsAny<Exception>(() => settings.GetValueAsEnum<FormWindowState>("State"));
+        }
+
+        [Fact]
+        public void PropertyDescriptorsReadAndWrite()
+        {
+            var person = new Person { Name = "Ann", Friend = new Person { Name = "Bob" } };
+            var name = new LTPropertyDescriptor("Name", "Name", typeof(string), "Nobody", "General", "The name");
+            var friend = new LTPropertyDescriptor("Friend.Name", "Friend", typeof(string), "", "General", "The friend's name");
+            var collection = new LTPropertyDescriptorCollection();
+            collection.Add(name);
+            collection.Add(friend);
+            Assert.Equal(2, collection.Count);
+
+            Assert.Equal("Ann", name.GetValue(person));
+            Assert.Equal("Bob", friend.GetValue(person));
+            Assert.True(name.CanResetValue(person));
+            name.ResetValue(person);
+            Assert.Equal("Nobody", person.Name);
+            friend.SetValue(person, "Cy");
+            Assert.Equal("Cy", person.Friend.Name);
+
+            var list = new StringListPropertyDescriptor("Name", "Name", typeof(string), "", "General", "", () => new[] { "Ann", "Bob" });
+            TypeConverter converter = list.Converter;
+            Assert.True(converter.GetStandardValuesSupported(null));
+            Assert.Equal(new object[] { "Ann", "Bob" }, converter.GetStandardValues(null).Cast<object>());
+        }
+
+        [Fact]
+        public void DelayedEventFiresOnceAfterABurst()
+        {
+            using (var delayed = new DelayedEventComponent { DelayInterval = 50 })
+            {
+                int fired = 0;
+                EventArgs last = null;
+                delayed.DelayedEvent += (s, e) => { fired++; last = e; };
+                var args = new EventArgs();
+                delayed.FireEvent(EventArgs.Empty);
+                delayed.FireEvent(args);
+                Pump(600);
+                Assert.Equal(1, fired);
+                Assert.Same(args, last);
+
+                delayed.Enabled = false;
+                delayed.FireEvent(EventArgs.Empty);
+                Pump(200);
+                Assert.Equal(1, fired);
+            }
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void FileMonitorReportsAChange()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            File.WriteAllText(file, "a");
+            var changed = new ManualResetEventSlim();
+            IxlaVel.Common.FileMonitor.FileMonitor.FileChangedHandler handler = (s, e) => { if (e.FileUri == file) changed.Set(); };
+            IxlaVel.Common.FileMonitor.FileMonitor.Instance.FileChanged += handler;
+            try
+            {
+                IxlaVel.Common.FileMonitor.FileMonitor.Instance.AddWatch(file);
+                File.AppendAllText(file, "b");
+                Assert.True(changed.Wait(10000));
+                IxlaVel.Common.FileMonitor.FileMonitor.Instance.RemoveWatch(file);
+                Assert.Throws<ArgumentException>(() => IxlaVel.Common.FileMonitor.FileMonitor.Instance.AddWatch(file + ".missing"));
+            }
+            finally
+            {
+                IxlaVel.Common.FileMonitor.FileMonitor.Instance.FileChanged -= handler;
+                File.Delete(file);
+            }
+        }
+    }
+}
