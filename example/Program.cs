@@ -5,7 +5,7 @@ namespace IxlaVel.Example
     // One verb a library: each does that library's caller's part.
     internal static class Program
     {
-        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml> | viewer <file.xml> | sqlite <file.db> | fpml | tree";
+        private const string Usage = "usage: IxlaVel.Example.exe <verb> [args]; verbs: runtime <file.xml> | viewer <file.xml> | sqlite <file.db> | fpml | tree | licence <folder> | updates <folder>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -23,6 +23,10 @@ namespace IxlaVel.Example
                     return FpmlVerb.Run();
                 case "tree":
                     return TreeVerb.Run();
+                case "licence" when args.Length == 2:
+                    return LicenceVerb.Run(args[1]);
+                case "updates" when args.Length == 2:
+                    return LicenceVerb.Updates(args[1]);
                 default:
                     Console.WriteLine(Usage);
                     return verb.Length == 0 ? 0 : 1;

@@ -75,7 +75,7 @@ namespace Deactivation.Dialogs
         /// </summary>
         internal static ActivationMessage ParseSignedDocument(XmlDocument document)
         {
-            if (LicenseSignatureVerifier.VerifyXmlSignature(document) == false)
+            if (LicenseSignatureVerifier.VerifySignature(document) == false)
             {
                 throw new Exception("There was a problem with the signature on the activation response.\r\nPlease contact sales@vendor.example");
             }
@@ -370,8 +370,8 @@ namespace Deactivation.Dialogs
                 int endIndex = text.IndexOf(endMarker, StringComparison.InvariantCultureIgnoreCase) - 1;
                 while (endIndex >= 0 && text[endIndex] == borderCharacter)
                     endIndex--;
-                // endIndex is the last kept character's index, and it is used here as a length.
-                text = text.Substring(0, endIndex);
+                // endIndex is the last kept character's index, so the length kept is one more.
+                text = text.Substring(0, endIndex + 1);
             }
 
             text = text.Replace(">", "");

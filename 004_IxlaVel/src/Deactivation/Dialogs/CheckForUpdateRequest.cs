@@ -118,11 +118,11 @@ namespace Deactivation.Dialogs
 			if (documentElement.SelectSingleNode("ProductLicName") as XmlElement is XmlElement)
 				this.ApplicationName = "Liquid XML Studio";
 			else
-				this.ApplicationName =  documentElement.GetChildText("ApplicationName");
+				this.ApplicationName =  XmlElementReader.ReadRequiredText(documentElement, "ApplicationName");
 
-			this.ProductVersion = documentElement.GetChildText("ProductVersion");
+			this.ProductVersion = XmlElementReader.ReadRequiredText(documentElement, "ProductVersion");
 
-			MachineGuid = documentElement.GetChildGuid("MachineGuid");
+			MachineGuid = XmlElementReader.ReadGuid(documentElement, "MachineGuid");
 
 	
                 XmlElement node = documentElement.SelectSingleNode("MachineID") as XmlElement;

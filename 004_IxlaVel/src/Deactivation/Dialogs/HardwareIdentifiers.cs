@@ -132,6 +132,8 @@ namespace Deactivation.Dialogs
             get
             {
                 // The first character of the system directory root, for example 'C' from "C:\".
+                // Without a system directory (as on Mono off Windows) there is no volume serial.
+                if (string.IsNullOrEmpty(Environment.SystemDirectory)) return null;
                 char c= System.IO.Path.GetPathRoot(Environment.SystemDirectory)[0];            
                 return DriveVolumeSerial(c); 
             }
@@ -174,7 +176,7 @@ namespace Deactivation.Dialogs
                 }
                 catch (Exception ex)
                 {
-                    Trace.TraceWarning("Failed to read DiskID\r\n" + ex.Message);
+                    Trace.TraceWarning("Failed to read the MAC address\r\n" + ex.Message);
                 }
 
                 if (m != null)

@@ -58,8 +58,8 @@ namespace Deactivation.Dialogs
 		internal override void ReadContent(System.Xml.XmlElement xmlElement)
 		{
 			base.ReadContent(xmlElement);
-			this.friendlyName = XmlElementReader.smethod_1(xmlElement, "FriendlyName");
-            this.licenseKey = XmlElementReader.smethod_1(xmlElement, "LicenseKey");
+			this.friendlyName = XmlElementReader.ReadRequiredText(xmlElement, "FriendlyName");
+            this.licenseKey = XmlElementReader.ReadRequiredText(xmlElement, "LicenseKey");
 		}
 	}
 }

@@ -222,25 +222,25 @@ namespace Deactivation.Dialogs
 		internal override void ReadContent(System.Xml.XmlElement xmlElement)
 		{
 			base.ReadContent(xmlElement);
-			this.applicationToLicense = XmlElementReader.smethod_1(xmlElement, "Application");
+			this.applicationToLicense = XmlElementReader.ReadRequiredText(xmlElement, "Application");
 			// Optional legacy fields default to empty strings, so a message without them still
 			// loads.
-			this.email = XmlElementReader.smethod_2(xmlElement, "Email", "");
-			this.company = XmlElementReader.smethod_2(xmlElement, "Company", "");
-			this.contactNo = XmlElementReader.smethod_2(xmlElement, "ContactNo", "");
-			this.foundFrom = XmlElementReader.smethod_2(xmlElement, "FoundFrom", "");
-			this.forename = XmlElementReader.smethod_2(xmlElement, "Forename", "");
-			this.surname = XmlElementReader.smethod_2(xmlElement, "Surname", "");
-			this.country = XmlElementReader.smethod_2(xmlElement, "Country", "");
-			this.userType = XmlElementReader.smethod_2(xmlElement, "UserType", "");
-			this.jobRoles = XmlElementReader.smethod_2(xmlElement, "JobRoles", "");
-			this.userID = XmlElementReader.smethod_8(xmlElement, "UserID", -1);
-			this.includeTrial = XmlElementReader.smethod_6(xmlElement, "IncludeTrial", true);
+			this.email = XmlElementReader.ReadOptionalText(xmlElement, "Email", "");
+			this.company = XmlElementReader.ReadOptionalText(xmlElement, "Company", "");
+			this.contactNo = XmlElementReader.ReadOptionalText(xmlElement, "ContactNo", "");
+			this.foundFrom = XmlElementReader.ReadOptionalText(xmlElement, "FoundFrom", "");
+			this.forename = XmlElementReader.ReadOptionalText(xmlElement, "Forename", "");
+			this.surname = XmlElementReader.ReadOptionalText(xmlElement, "Surname", "");
+			this.country = XmlElementReader.ReadOptionalText(xmlElement, "Country", "");
+			this.userType = XmlElementReader.ReadOptionalText(xmlElement, "UserType", "");
+			this.jobRoles = XmlElementReader.ReadOptionalText(xmlElement, "JobRoles", "");
+			this.userID = XmlElementReader.ReadIntOrDefault(xmlElement, "UserID", -1);
+			this.includeTrial = XmlElementReader.ReadBoolOrDefault(xmlElement, "IncludeTrial", true);
             // Messages without ApplicationVersion are treated as coming from that fixed version.
-            // An element that is present but empty is passed to smethod_1 instead.
+            // An element that is present but empty is passed to ReadRequiredText instead.
             if (xmlElement.SelectSingleNode("ApplicationVersion") is System.Xml.XmlElement)
             {
-                this.applicationVersion = XmlElementReader.smethod_1(xmlElement, "ApplicationVersion");
+                this.applicationVersion = XmlElementReader.ReadRequiredText(xmlElement, "ApplicationVersion");
             }
             else
             {

@@ -499,7 +499,7 @@ namespace IxlaVel.Licensing
 					list.Add("Free Community License");
 				}
 			}
-			else {
+			else if (this.IsLicencsed) {
 				if (this.IsEducational) {
 					list.Add("Educational License");
 					list.Add("Licensed for non - commercial use");
@@ -760,9 +760,12 @@ namespace IxlaVel.Licensing
 		catch (Exception ex) {
 			Trace.TraceError("Failed perform an automatic deactivation : " + ex.GetFullMessage());
 			// The request is saved next to the licenses and shown in a dialog, so deactivation can
-			// be completed by hand.
+			// be completed by hand. A request whose machine identity could not be built cannot be
+			// written, so then there is nothing to complete by hand.
+			string requestText = null;
 			try {
-				File.WriteAllText(Path.Combine(this.licensesFolder, "DeactivationRequest.txt"), deactivateRequest.ToCompressedBase64());
+				requestText = deactivateRequest.ToCompressedBase64();
+				File.WriteAllText(Path.Combine(this.licensesFolder, "DeactivationRequest.txt"), requestText);
 			}
 			catch (ThreadAbortException) {
 				throw;
@@ -770,9 +773,11 @@ namespace IxlaVel.Licensing
 			catch (Exception ex2) {
 				Trace.TraceError("Failed to write deactivationRequest : " + ex2.GetFullMessage());
 			}
-			using (ManualDeactivationForm manualDeactivationForm = new ManualDeactivationForm(deactivateRequest.ToCompressedBase64()))
-			{
-				manualDeactivationForm.ShowDialog();
+			if (requestText != null) {
+				using (ManualDeactivationForm manualDeactivationForm = new ManualDeactivationForm(requestText))
+				{
+					manualDeactivationForm.ShowDialog();
+				}
 			}
 		}
 	}

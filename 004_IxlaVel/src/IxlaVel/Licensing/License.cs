@@ -55,16 +55,16 @@ namespace IxlaVel.Licensing
         {
             if (xmlElement == null) throw new ArgumentNullException("xmlElm");
 
-            licenseLifespan = XmlElementReader.smethod_0<LicenseLifespan>(xmlElement, "Lifespan");
-            licensePermission = XmlElementReader.smethod_0<LicensePermission>(xmlElement, "Permission");            
-            licenseKey = XmlElementReader.smethod_1(xmlElement, "Key");
-            licensee = XmlElementReader.smethod_1(xmlElement, "Licensee");
+            licenseLifespan = XmlElementReader.ReadEnum<LicenseLifespan>(xmlElement, "Lifespan");
+            licensePermission = XmlElementReader.ReadEnum<LicensePermission>(xmlElement, "Permission");            
+            licenseKey = XmlElementReader.ReadRequiredText(xmlElement, "Key");
+            licensee = XmlElementReader.ReadRequiredText(xmlElement, "Licensee");
 
-            startDate = XmlElementReader.smethod_3(xmlElement, "StartDate");
-            expiryDate = XmlElementReader.smethod_3(xmlElement, "ExpiryDate");
-            expiryBuildDate = XmlElementReader.smethod_3(xmlElement, "ExpiryBuildDate");
-            licensedProductName = XmlElementReader.smethod_1(xmlElement, "ProductName"); 
-            licensedProductMajorVersion = XmlElementReader.smethod_9(xmlElement, "MajorVersion");
+            startDate = XmlElementReader.ReadDateTime(xmlElement, "StartDate");
+            expiryDate = XmlElementReader.ReadDateTime(xmlElement, "ExpiryDate");
+            expiryBuildDate = XmlElementReader.ReadDateTime(xmlElement, "ExpiryBuildDate");
+            licensedProductName = XmlElementReader.ReadRequiredText(xmlElement, "ProductName"); 
+            licensedProductMajorVersion = XmlElementReader.ReadInt(xmlElement, "MajorVersion");
             
             foreach (XmlElement item in xmlElement.SelectNodes("ProductVersion"))
             {
@@ -77,11 +77,11 @@ namespace IxlaVel.Licensing
             if(issuedToElem == null) throw new Exception(string.Format("The element {0} did not contain the child element MachineLicenseIssuedTo",xmlElement.Name));
            
             machineLicenseIssuedTo = new MachineIdentityCharacteristics(issuedToElem);
-            isCitrixLicense=XmlElementReader.smethod_6(xmlElement, "IsCitrixLicense",false);
+            isCitrixLicense=XmlElementReader.ReadBoolOrDefault(xmlElement, "IsCitrixLicense",false);
 
             // A missing Quantity element reads as 0, which the fallback below treats as "not
             // supplied".
-            quantity=XmlElementReader.smethod_8(xmlElement,"Quantity",0);
+            quantity=XmlElementReader.ReadIntOrDefault(xmlElement,"Quantity",0);
 
             // fallback logic for when license server doesn't give us the client side licence quantity - we can derive it from the licensee text.
             if (quantity == 0)
@@ -121,7 +121,7 @@ namespace IxlaVel.Licensing
             xmlWriter.WriteElementString("Licensee", licensee);
 
             // Dates are written in UTC sortable form, for example 2020-01-31T12:00:00, with no
-            // zone marker. Reading them back depends on how smethod_3 interprets that text.
+            // zone marker. Reading them back depends on how ReadDateTime interprets that text.
             xmlWriter.WriteElementString("StartDate", startDate.ToUniversalTime().ToString("s"));
             xmlWriter.WriteElementString("ExpiryDate", expiryDate.ToUniversalTime().ToString("s"));
             xmlWriter.WriteElementString("ExpiryBuildDate", expiryBuildDate.ToUniversalTime().ToString("s"));

@@ -51,9 +51,9 @@ namespace IxlaVel.Licensing
 
         private void DeSerialize(XmlElement xmlElement)
         {
-            version = XmlElementReader.smethod_7(xmlElement, "Version");
+            version = XmlElementReader.ReadVersion(xmlElement, "Version");
 
-            changes = XmlElementReader.smethod_1(xmlElement, "Changes");
+            changes = XmlElementReader.ReadRequiredText(xmlElement, "Changes");
         }    
     }
 }
