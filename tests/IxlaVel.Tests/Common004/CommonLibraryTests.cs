@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxlaVel.Common;
+using IxlaVel.Common.Collection;
 using IxlaVel.Common.Net;
 using IxlaVel.Common.Undo;
 using IxlaVel.Common.Validation;
@@ -47,6 +48,24 @@ namespace IxlaVel.Tests.Common004
             var items = new List<object> { null, 20, "10", 3 };
             items.Sort(comparer.Compare);
             Assert.Equal(new object[] { "10", 20, 3, null }, items.ToArray());
+        }
+
+        [Fact]
+        public void CollectionHelperOperations()
+        {
+            var list = new List<string> { "a", "b" };
+            Assert.True(list.AddDistinct("c"));
+            Assert.False(list.AddDistinct("a"));
+            list.InsertBefore("x", "b");
+            Assert.Equal(new[] { "a", "x", "b", "c" }, list);
+            Assert.Equal(2, list.FindIndex(s => s == "b"));
+            Assert.Equal(new[] { "a" }, new[] { "a", "b", "a" }.Duplicates());
+            Assert.True(list.Contains("X", true));
+            Assert.False(list.Contains("X", false));
+            Assert.True(list.ContainsAll(new[] { "A", "C" }, true));
+            Assert.Equal("[a], [x], [b], [c]", list.FormatList("[", "]", ", "));
+            Assert.True(CollectionHelper.IsEqualIgnoreOrder(new[] { 1, 2, 3 }, new[] { 3, 1, 2 }));
+            Assert.False(CollectionHelper.IsEqual(new[] { 1, 2 }, new[] { 2, 1 }));
         }
 
         [Fact]
