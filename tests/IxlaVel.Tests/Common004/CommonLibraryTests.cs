@@ -76,7 +76,7 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, list.ToArray());
             Assert.Equal(2, list.IndexOf(3));
             Assert.True(list.Remove(3));
-            Assert.False(list.Contains(3));
+            Assert.DoesNotContain(3, list);
         }
 
         [Fact]

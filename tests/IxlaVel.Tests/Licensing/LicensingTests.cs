@@ -95,6 +95,13 @@ namespace IxlaVel.Tests.Licensing
         {
             ClientLicenseManager2 manager = InitIn(NewFolder());
             Assert.Throws<WebException>(() => manager.ShowAvalibleVersions(null, ClientLicenseManager2.VersionShowOptions.WarnIfUpToDate));
+
+            // The background check completes with the refusal, so no update is ever reported.
+            bool reported = false;
+            manager.IsUpdateAvailibleCheckComplete += (s, e) => reported = true;
+            manager.BeginIsUpdateAvailibleCheck(null, CheckForUpdateFlags.SoftwareUpdates);
+            System.Threading.Thread.Sleep(500);
+            Assert.False(reported);
         }
 
         [Fact]

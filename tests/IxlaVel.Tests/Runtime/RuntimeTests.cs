@@ -56,7 +56,7 @@ namespace IxlaVel.Tests.Runtime
             col.Add("b", "urn:d");
             Assert.Throws<LtInvalidNamespaceException>(() => col.Add("c", "urn:other"));
             col.RemoveAt(0);
-            Assert.Equal(1, col.Count);
+            Assert.Single(col);
             Assert.Equal("b", col[0].Name);
             Assert.Equal(2, added);
             Assert.Equal(1, removed);
@@ -64,7 +64,7 @@ namespace IxlaVel.Tests.Runtime
 
             var list = (System.Collections.IList)col;
             list.Clear();
-            Assert.Equal(0, col.Count);
+            Assert.Empty(col);
 
             var attrs = new AttributeCol("", "urn:x", "");
             Assert.Equal("urn:x", attrs.Namespace);

@@ -116,7 +116,7 @@ namespace IxlaVel.Tests.Viewer
 
                 Click(viewer, "cmiDeleteItem_Click");
 
-                Assert.Equal(1, element.ChildElements.Count);
+                Assert.Single(element.ChildElements);
                 Assert.Equal("d", element.ChildElements[0].Name);
                 TreeNode rebuilt = tree.SelectedNode;
                 Assert.Same(tree, rebuilt.TreeView);
