@@ -14,11 +14,9 @@ namespace SqitelDataProvider
 
         public override void Test()
         {
-            // TryGetValue gives null when the key is absent (the indexer would throw), and the
-            // length check covers an empty value.
-            object value;
-            base.ConnectionStringBuilder.TryGetValue("Data Source", out value);
-            string fileName = value as string;
+            // The properties' own indexer returns null when the key is absent (the builder's
+            // indexer would throw), and the length check covers an empty value.
+            string fileName = base["Data Source"] as string;
             if (fileName == null || fileName.Length == 0)
             {
                 throw new InvalidOperationException("Data Source has not been set");
@@ -37,9 +35,7 @@ namespace SqitelDataProvider
             {
                 // An absent key reads as null; a value that is present but not a string makes this
                 // cast throw.
-                object value;
-                base.ConnectionStringBuilder.TryGetValue("Data Source", out value);
-                return !string.IsNullOrEmpty((string)value);
+                return !string.IsNullOrEmpty((string)base["Data Source"]);
             }
         }
     }
