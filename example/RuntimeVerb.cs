@@ -7,11 +7,17 @@ namespace IxlaVel.Example
     // runtime <file.xml>: an untyped Element from the file's DOM, then ToXml (refused unlicensed).
     internal static class RuntimeVerb
     {
-        internal static int Run(string path)
+        // An untyped Element from the file's DOM, as the runtime and viewer verbs build it.
+        internal static Element LoadElement(string path)
         {
             var doc = new XmlDocument();
             doc.Load(path);
-            var element = new Element(doc.DocumentElement);
+            return new Element(doc.DocumentElement);
+        }
+
+        internal static int Run(string path)
+        {
+            Element element = LoadElement(path);
             Console.WriteLine("element {0} ({1}): {2} attributes, {3} children", element.Name, element.Namespace, element.Attributes.Count, element.ChildElements.Count);
             try
             {

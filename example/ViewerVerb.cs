@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Xml;
-using IxlaVel.Runtime.Standard20;
 using IxlaVel.Viewer.Standard20;
 
 namespace IxlaVel.Example
@@ -10,9 +8,7 @@ namespace IxlaVel.Example
     {
         internal static int Run(string path)
         {
-            var doc = new XmlDocument();
-            doc.Load(path);
-            Application.Run(new SimpleViewer(new Element(doc.DocumentElement)));
+            Application.Run(new SimpleViewer(RuntimeVerb.LoadElement(path)));
             return 0;
         }
     }
