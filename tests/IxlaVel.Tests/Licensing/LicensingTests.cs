@@ -26,33 +26,6 @@ namespace IxlaVel.Tests.Licensing
             return Path.Combine(Path.GetTempPath(), "lic-" + Guid.NewGuid());
         }
 
-        // Closes every window that opens while action runs, and lists them.
-        private static List<Type> CloseDialogsDuring(Action action)
-        {
-            var seen = new List<Type>();
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    seen.Add(form.GetType());
-                    form.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return seen;
-        }
-
         // The job: the licence manager over an empty licence folder is unlicensed.
         [Fact]
         public void InitOverAnEmptyFolderIsUnlicensed()
@@ -84,7 +57,7 @@ namespace IxlaVel.Tests.Licensing
             Assert.Throws<WebException>(() => manager.SendActivationRequestToServer(request));
 
             bool activated = true;
-            List<Type> shown = CloseDialogsDuring(() => activated = manager.ActivateLicense(null, request, false));
+            List<Type> shown = Dialogs.CloseDuring(() => activated = manager.ActivateLicense(null, request, false));
             Assert.False(activated);
             Assert.Contains(typeof(IxlaVel.XmlStudio.Forms.ManualActivateForm), shown);
             Assert.False(manager.IsLicencsed);
@@ -125,7 +98,7 @@ namespace IxlaVel.Tests.Licensing
             ClientLicenseManager2 manager = InitIn(folder);
             Directory.Delete(folder, true);
             // Deleting the licence file fails, and the fallback request cannot be built.
-            List<Type> shown = CloseDialogsDuring(() => manager.Deactivate());
+            List<Type> shown = Dialogs.CloseDuring(() => manager.Deactivate());
             Assert.Empty(shown);
         }
 

@@ -137,27 +137,7 @@ namespace IxlaVel.Tests.Viewer
                 tree.SelectedNode = Find(item.Nodes, "Child");
 
                 // Only Leaf can be created, so the viewer says so in a message box: close it.
-                var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        if (form != viewer)
-                        {
-                            form.Close();
-                            return;
-                        }
-                    }
-                };
-                timer.Start();
-                try
-                {
-                    Click(viewer, "cmiClsAddClass_Click");
-                }
-                finally
-                {
-                    timer.Stop();
-                }
+                Dialogs.CloseDuring(() => Click(viewer, "cmiClsAddClass_Click"), viewer);
 
                 Assert.IsType<Leaf>(((Item)holder.ChildElements[0]).Child);
                 Assert.StartsWith("Item[0]", tree.SelectedNode.Text);
