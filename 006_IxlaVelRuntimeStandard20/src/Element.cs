@@ -151,8 +151,8 @@ namespace IxlaVel.Runtime.Standard20
             
             foreach (XmlAttribute attr in elm.Attributes)
             {
-                // skip anything ns:xmlns
-                if (attr.Prefix == "xmlns" && attr.NamespaceURI == "http://www.w3.org/2000/xmlns/" )
+                // skip every namespace declaration, xmlns and ns:xmlns
+                if (attr.NamespaceURI == "http://www.w3.org/2000/xmlns/" )
                 {
                     continue;
                 }
@@ -355,13 +355,6 @@ namespace IxlaVel.Runtime.Standard20
 
         public override void FromXml(string xmlIn, SerializationContext context)
         {
-            // The same licence check as every other XML read.
-            Registration.TestLicense();
-            if (Registration.IsExpired)
-            {
-                throw new LtException(_TrialExpired);
-            }
-
             XmlDocument doc = LoadXmlDocument(xmlIn, context);
             this.FromXml(doc.DocumentElement, doc.DocumentElement, context, false);
         }

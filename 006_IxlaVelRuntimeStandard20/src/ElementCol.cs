@@ -136,7 +136,7 @@ namespace IxlaVel.Runtime.Standard20
 			XmlDocument newXml = XmlObjectBase.LoadXmlDocument(xmlData, context);
 			Element thisElement = new Element(newXml.DocumentElement.LocalName, newXml.DocumentElement.NamespaceURI, _namespaceRestriction, _targetNamespace);
 
-			XmlObjectBase.FromXml(thisElement, newXml.DocumentElement, XmlObjectHelper.FindFirstSliblingElement(newXml.DocumentElement.FirstChild), context);
+			XmlObjectBase.FromXml(thisElement, newXml.DocumentElement, newXml.DocumentElement, context);
 			base.Add(thisElement);
 		}
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Reflection;
 
 using System.IO;
@@ -59,7 +61,7 @@ namespace IxlaVel.Runtime.Standard20
 
                 #endregion
 
-                protected const string _TrialExpired = "Trial License Expired";
+                const string _TrialExpired = "Trial License Expired";
                 /// <summary>
                 /// clone this object
                 /// </summary>
@@ -456,6 +458,11 @@ namespace IxlaVel.Runtime.Standard20
                 /// </summary>
                 public virtual void ToFastInfosetFile(string FileName, FastInfosetConsts.FInfoDecl decl, SerializationContext context)
                 {
+                        Registration.TestLicense();
+                        if (Registration.IsExpired)
+                        {
+                                throw new LtException(_TrialExpired);
+                        }
                         // FileMode.Create truncates an existing file, and FileShare.None locks the
                         // file until writing ends.
                         using (System.IO.FileStream outStream = new System.IO.FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None))
@@ -1315,7 +1322,15 @@ namespace IxlaVel.Runtime.Standard20
 										return false;
 									}
 
-									if (thisValue.Equals(oValue) == false)
+									// Lists and collections (but not strings) are compared item by item.
+									if (thisValue is IEnumerable && !(thisValue is string))
+									{
+										if (!(oValue is IEnumerable) || !((IEnumerable)thisValue).Cast<object>().SequenceEqual(((IEnumerable)oValue).Cast<object>()))
+										{
+											return false;
+										}
+									}
+									else if (thisValue.Equals(oValue) == false)
 									{
 										return false;
 									}

@@ -31,7 +31,52 @@ namespace IxlaVel.Tests.Runtime
 
             Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.ToXml()).Message);
             Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.ToJson()).Message);
-            Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => element.FromXml("<r/>")).Message);
+            Assert.Equal("Trial License Expired", Assert.Throws<LtException>(() => new Element().FromJson("{}")).Message);
+
+            // Element's own FromXml(string) reads without the check, as the first commit has it.
+            var read = new Element();
+            read.FromXml("<r a='1'/>");
+            Assert.Equal("r", read.Name);
+            Assert.Single(read.Attributes);
+        }
+
+        [Fact]
+        public void NamespaceDeclarationsAreNotAttributes()
+        {
+            var element = new Element(Parse("<shop xmlns='urn:s' xmlns:p='urn:p' a='1' b='2' p:c='3'/>"));
+            Assert.Equal(3, element.Attributes.Count);
+        }
+
+        [Fact]
+        public void AddFromXmlAddsTheRootElement()
+        {
+            var col = new ElementCol("", "", "", 0, -1);
+            col.AddFromXml("<item code='C3'><name>Cake</name><qty>2</qty></item>");
+            col.AddFromXml("<note>hi</note>");
+            Assert.Equal("item", col[0].Name);
+            Assert.Equal("C3", col[0].Attributes[0].Value);
+            Assert.Equal(2, col[0].ChildElements.Count);
+            Assert.Equal("qty", col[0].ChildElements[1].Name);
+            Assert.Equal("note", col[1].Name);
+            Assert.Equal("hi", col[1].Text);
+        }
+
+        [Fact]
+        public void RefusedFastInfosetFileLeavesTheFileAlone()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "earlier content");
+            Assert.Throws<LtException>(() => new Element(Parse("<a/>")).ToFastInfosetFile(path));
+            Assert.Equal("earlier content", File.ReadAllText(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void EqualsComparesCollectionsItemByItem()
+        {
+            Assert.True(new Element(Parse("<a k='v'><b>1</b></a>")).Equals(new Element(Parse("<a k='v'><b>1</b></a>"))));
+            Assert.False(new Element(Parse("<a><b>1</b></a>")).Equals(new Element(Parse("<a><b>2</b></a>"))));
+            Assert.False(new Element(Parse("<a k='v'/>")).Equals(new Element(Parse("<a k='w'/>"))));
         }
 
         [Fact]
@@ -209,6 +254,14 @@ namespace IxlaVel.Tests.Runtime
             Assert.Equal("urn:p", plain.UnknownAttributes[0].Namespace);
 
             Assert.Throws<LtValidationException>(() => new Plain().ReadAttributes(RuntimeTests.Parse("<a b='1'/>"), new SerializationContext()));
+
+            // Objects read from the same XML are equal: their unknown attribute lists compare item by item.
+            var other = new Plain();
+            other.ReadAttributes(RuntimeTests.Parse("<a xmlns:p='urn:p' p:q='1'/>"), context);
+            Assert.True(plain.Equals(other));
+            var third = new Plain();
+            third.ReadAttributes(RuntimeTests.Parse("<a xmlns:p='urn:p' p:q='2'/>"), context);
+            Assert.False(plain.Equals(third));
         }
     }
 }
