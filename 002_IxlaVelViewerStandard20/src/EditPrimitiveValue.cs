@@ -30,7 +30,7 @@ namespace IxlaVel.Viewer.Standard20 {
             InitializeComponent();
             m_ValueType = valueType;
             lblName.Text = name + " (" + valueType.Name + ")";
-            txtValue.Text = (value == null) ? "" : ((value is BinaryData) ? ((BinaryData)value).HexEncoded : value.ToString());
+            txtValue.Text = (value == null) ? "" : ((value is BinaryData) ? ((BinaryData)value).HexEncoded : Convert.ToString(value, CultureInfo.InvariantCulture));
         }
 
         public bool Cancelled {

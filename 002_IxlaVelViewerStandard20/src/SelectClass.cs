@@ -55,7 +55,8 @@ namespace IxlaVel.Viewer.Standard20 {
         }
 
         /// <summary>
-        /// Value types and strings are made by the viewer itself; any other type needs a public
+        /// Value types and strings can always be created (Insert Item gives a value type its
+        /// default when it has no starting value of its own); any other type needs a public
         /// parameterless constructor.
         /// </summary>
         private static bool CanCreate(Type type) {

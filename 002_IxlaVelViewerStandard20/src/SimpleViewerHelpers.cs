@@ -97,7 +97,7 @@ namespace IxlaVel.Viewer.Standard20 {
 
             TreeNode tnColInfo = null;
             IList dataCol = (IList)data.ObjectData;
-            for (int i = 0; i < dataCol.Count; i++) {
+            for (int i = 0; dataCol != null && i < dataCol.Count; i++) {
                 if (IsPrimitive(dataCol[i])) {
                     tnColInfo = CreatePrimitiveInCol(depth + 1, i, dataCol);
                 } else if (IsClass(dataCol[i])) {
@@ -155,9 +155,6 @@ namespace IxlaVel.Viewer.Standard20 {
             // "person", and repeats become "person1", "person2".
             string ident = MakeUniqueIdentifier(usedIdentifiers, data.ObjectType.Name.ToLower()[0] + data.ObjectType.Name.Substring(1));
             code.Append(data.ObjectType.FullName + " " + ident + " = new " + data.ObjectType.FullName + "();\r\n");
-            // The item is added to its collection before its own properties are emitted, so those
-            // statements go through the local variable.
-            code.Append(parentObjName + ".Add(" + ident + ");\r\n");
 
             if (data.ObjectData != null) {
                 foreach (TreeNode tnInfo in nd.Nodes) {
@@ -170,6 +167,10 @@ namespace IxlaVel.Viewer.Standard20 {
                     }
                 }
             }
+
+            // The item is added to its collection after its own properties are emitted: the
+            // runtime's Element and Attribute collections store a clone of what they are given.
+            code.Append(parentObjName + ".Add(" + ident + ");\r\n");
         }
 
         private void CreateCollectionCode(System.Text.StringBuilder code, Hashtable usedIdentifiers, string parentObjName, TreeNode nd) {
@@ -194,6 +195,7 @@ namespace IxlaVel.Viewer.Standard20 {
 
         private void CreatePrimitiveInColCode(System.Text.StringBuilder code, string parentObjName, TreeNode nd) {
             TreeNodeDataPrimitiveInCol data = (TreeNodeDataPrimitiveInCol)nd.Tag;
+            code.Append(data.GetCode(parentObjName));
         }
 
         /// <summary>
@@ -743,8 +745,9 @@ namespace IxlaVel.Viewer.Standard20 {
                 object o = null;
 
                 // Starting values: strings empty, numbers and chars zero, bool true, XmlDateTime
-                // the current time, XmlDateTimeSpan all zeros. Any other type needs a public
-                // parameterless constructor.
+                // the current time, XmlDateTimeSpan all zeros. Any other value type (an enum,
+                // decimal) starts at its default; any other class needs a public parameterless
+                // constructor.
                 if (type.Equals(typeof(string))) {
                     o = "";
                 } else if (type.Equals(typeof(IxlaVel.Runtime.Standard20.BinaryData))) {
@@ -778,7 +781,7 @@ namespace IxlaVel.Viewer.Standard20 {
                 } else if (type.Equals(typeof(float))) {
                     o = (float)0;
                 } else {
-                    o = type.GetConstructor(new Type[] { }).Invoke(null);
+                    o = Activator.CreateInstance(type);
                 }
 
                 AddToCol((IList)data.ObjectData, o);

@@ -290,36 +290,44 @@ namespace IxlaVel.Viewer.Standard20 {
 
                     object val = PropInfo.GetValue(ObjParent, null);
 
-                    if (PropInfo.PropertyType.Equals(typeof(string))) {
-                        return parentObjName + "." + PropInfo.Name + " = \"" + EscapeCode(val.ToString(), '"') + "\";\r\n";
-                    }
-
-                    if (PropInfo.PropertyType.Equals(typeof(char))) {
-                        return parentObjName + "." + PropInfo.Name + " = '" + EscapeCode(val.ToString(), '\'') + "';\r\n";
-                    }
-
-                    if (PropInfo.PropertyType.Equals(typeof(System.Single))) {
-                        return parentObjName + "." + PropInfo.Name + " = " + ((float)val).ToString("R", System.Globalization.CultureInfo.InvariantCulture) + "f;\r\n";
-                    }
-
-                    if (PropInfo.PropertyType.Equals(typeof(bool))) {
-                        return parentObjName + "." + PropInfo.Name + " = " + val.ToString().ToLower() + ";\r\n";
-                    }
-
-                    if (PropInfo.PropertyType.Equals(typeof(System.Int64)) || PropInfo.PropertyType.Equals(typeof(System.Int32)) || PropInfo.PropertyType.Equals(typeof(System.Int16)) ||
-                        PropInfo.PropertyType.Equals(typeof(System.UInt64)) || PropInfo.PropertyType.Equals(typeof(System.UInt32)) || PropInfo.PropertyType.Equals(typeof(System.UInt16)) || PropInfo.PropertyType.Equals(typeof(System.Byte)) || PropInfo.PropertyType.Equals(typeof(System.SByte))) {
-                        return parentObjName + "." + PropInfo.Name + " = " + val.ToString() + ";\r\n";
-                    }
-
-                    if (PropInfo.PropertyType.IsEnum) {
-                        return parentObjName + "." + PropInfo.Name + " = " + PropInfo.PropertyType.FullName.Replace("+", ".") + "." + val.ToString() + ";\r\n";
-                    }
-
-                    return parentObjName + "." + PropInfo.Name + " = " + PropInfo.PropertyType.FullName.Replace("+", ".") + ".Parse(\"" + val.ToString() + "\");\r\n";
+                    return parentObjName + "." + PropInfo.Name + " = " + GetCodeLiteral(PropInfo.PropertyType, val) + ";\r\n";
                 } catch (Exception) {
                 }
 
                 return "";
+            }
+
+            /// <summary>
+            /// The C# literal for a value of the given type, as GetCode writes it; a collection
+            /// item's GetCode writes its items the same way.
+            /// </summary>
+            internal static string GetCodeLiteral(Type type, object val) {
+                if (type.Equals(typeof(string))) {
+                    return "\"" + EscapeCode(val.ToString(), '"') + "\"";
+                }
+
+                if (type.Equals(typeof(char))) {
+                    return "'" + EscapeCode(val.ToString(), '\'') + "'";
+                }
+
+                if (type.Equals(typeof(System.Single))) {
+                    return ((float)val).ToString("R", System.Globalization.CultureInfo.InvariantCulture) + "f";
+                }
+
+                if (type.Equals(typeof(bool))) {
+                    return val.ToString().ToLower();
+                }
+
+                if (type.Equals(typeof(System.Int64)) || type.Equals(typeof(System.Int32)) || type.Equals(typeof(System.Int16)) ||
+                    type.Equals(typeof(System.UInt64)) || type.Equals(typeof(System.UInt32)) || type.Equals(typeof(System.UInt16)) || type.Equals(typeof(System.Byte)) || type.Equals(typeof(System.SByte))) {
+                    return val.ToString();
+                }
+
+                if (type.IsEnum) {
+                    return type.FullName.Replace("+", ".") + "." + val.ToString();
+                }
+
+                return type.FullName.Replace("+", ".") + ".Parse(\"" + val.ToString() + "\")";
             }
 
             public override Type ObjectType {
@@ -397,7 +405,16 @@ namespace IxlaVel.Viewer.Standard20 {
                 get { return this.ObjectData.GetType(); }
             }
 
+            /// <summary>
+            /// Adds the item to its collection, written as TreeNodeDataPrimitive writes a value. A
+            /// null item throws inside the try and gives an empty string.
+            /// </summary>
             public override string GetCode(string parentObjName) {
+                try {
+                    return parentObjName + ".Add(" + TreeNodeDataPrimitive.GetCodeLiteral(ObjectType, ObjectData) + ");\r\n";
+                } catch (Exception) {
+                }
+
                 return "";
             }
         }

@@ -7,8 +7,9 @@ namespace IxlaVel.Tests
     internal static class Dialogs
     {
         // Closes every window other than keep that opens while action runs (such as a modal
-        // message box), and lists the types of those it closed.
-        internal static List<Type> CloseDuring(Action action, Form keep = null)
+        // message box), or hands it to answer when one is given, and lists the types of those it
+        // closed or answered.
+        internal static List<Type> CloseDuring(Action action, Form keep = null, Action<Form> answer = null)
         {
             var seen = new List<Type>();
             var timer = new Timer { Interval = 200 };
@@ -19,7 +20,10 @@ namespace IxlaVel.Tests
                     if (form != keep)
                     {
                         seen.Add(form.GetType());
-                        form.Close();
+                        if (answer != null)
+                            answer(form);
+                        else
+                            form.Close();
                         return;
                     }
                 }

@@ -25,6 +25,20 @@ namespace IxlaVel.Tests.Viewer
         public Leaf Child { get; set; }
     }
 
+    public enum Status
+    {
+        Open,
+        Closed
+    }
+
+    public class Order : Element
+    {
+        public double Weight { get; set; } = 2.25;
+        public XmlTypeCollection<string> Tags { get; } = new XmlTypeCollection<string>("tag", "", Conversions.ConversionType.type_string, 0, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+        public XmlEnumCollection<Status> Statuses { get; } = new XmlEnumCollection<Status>("status", "", 0, -1, null, null);
+        public XmlTypeCollection<string> Notes { get; set; }
+    }
+
     public class SimpleViewerTests
     {
         private static T Field<T>(SimpleViewer viewer, string name)
@@ -73,6 +87,60 @@ namespace IxlaVel.Tests.Viewer
                 string code = Field<TextBox>(viewer, "txtCode").Text;
                 Assert.Contains("IxlaVel.Runtime.Standard20.Element rt = new IxlaVel.Runtime.Standard20.Element();", code);
                 Assert.Contains("rt.Text = \"Ann \\\"Q\\\" Lee\";", code);
+            }
+        }
+
+        [Fact]
+        public void CodeAddsElementItemsAfterTheirStatements()
+        {
+            var element = new Element(RuntimeTests.Parse("<people><person name='Ann'/></people>"));
+            using (var viewer = new SimpleViewer(element))
+            {
+                Invoke(viewer, "UpdateCodeWindow", Field<TreeView>(viewer, "TreeViewCtrl").Nodes[0]);
+                string code = Field<TextBox>(viewer, "txtCode").Text;
+                int add = code.IndexOf("rt.ChildElements.Add(element);");
+                Assert.True(add > code.IndexOf("element.Name = \"person\";"), code);
+                Assert.True(add > code.IndexOf("element.Attributes.Add(attribute);"), code);
+                Assert.True(code.IndexOf("element.Attributes.Add(attribute);") > code.IndexOf("attribute.Value = \"Ann\";"), code);
+            }
+        }
+
+        [Fact]
+        public void PrimitiveCollectionsEditingAndNullCollections()
+        {
+            var order = new Order();
+            order.Tags.Add("red");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                // The null Notes collection does not stop the viewer from opening.
+                using (var viewer = new SimpleViewer(order))
+                {
+                    TreeView tree = Field<TreeView>(viewer, "TreeViewCtrl");
+                    Invoke(viewer, "UpdateCodeWindow", tree.Nodes[0]);
+                    Assert.Contains("rt.Tags.Add(\"red\");", Field<TextBox>(viewer, "txtCode").Text);
+
+                    // The value is shown as it is parsed back: OK without a change keeps 2.25.
+                    tree.SelectedNode = Find(tree.Nodes[0].Nodes, "Weight");
+                    string shown = null;
+                    Dialogs.CloseDuring(() => Click(viewer, "cmiPrimEditValue_Click"), viewer, form =>
+                    {
+                        shown = form.Controls[1].Text;
+                        ((Button)form.AcceptButton).PerformClick();
+                    });
+                    Assert.Equal("2.25", shown);
+                    Assert.Equal(2.25, order.Weight);
+
+                    // Insert Item on an enum collection adds its default member.
+                    tree.SelectedNode = Find(tree.Nodes[0].Nodes, "Statuses");
+                    Dialogs.CloseDuring(() => Click(viewer, "cmiInsertItem_Click"), viewer);
+                    Assert.Equal(Status.Open, Assert.Single(order.Statuses));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
