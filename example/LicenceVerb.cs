@@ -18,11 +18,12 @@ namespace IxlaVel.Example
             return manager;
         }
 
-        // Init, then the licence manager wizard.
+        // Init, then the licence manager wizard as the first start shows it (activation, trial or
+        // community licence).
         internal static int Run(string folder)
         {
             ClientLicenseManager2 manager = Init(folder);
-            LicenseManagerAppState state = manager.ShowManageLicensesDialog(null, new ProxyConfiguration(), true, null);
+            LicenseManagerAppState state = manager.ShowManageLicensesDialog(null, new ProxyConfiguration(), false, null);
             Console.WriteLine("After the wizard: " + state);
             return 0;
         }

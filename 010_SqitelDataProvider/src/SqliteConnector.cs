@@ -60,6 +60,12 @@ namespace SqitelDataProvider
                 {
                     Dictionary<string, string> dictionary = new Dictionary<string, string>();
                     dictionary.Add(SqliteConnector.SqliteDataSource.Name, Resources.Provider_Description);
+                    // Reading the data source the first time builds the provider through this
+                    // getter; that provider is the one kept.
+                    if (SqliteConnector._sqliteDataProvider != null)
+                    {
+                        return SqliteConnector._sqliteDataProvider;
+                    }
                     Dictionary<string, Type> dictionary2 = new Dictionary<string, Type>();
                     // The empty key supplies one UI control for every data source.
                     dictionary2.Add(string.Empty, typeof(SqliteConnectionUIControl));

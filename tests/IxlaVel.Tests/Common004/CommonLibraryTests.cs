@@ -119,7 +119,7 @@ namespace IxlaVel.Tests.Common004
                 Assert.Equal('A', reader.ReadChar());
                 Assert.Equal(new[] { 'b', 'c' }, reader.ReadChars(2));
             }
-            Assert.Throws<NotImplementedException>(() => new BinaryWriterEx(new MemoryStream(), ByteOrder.BigEndian).Write(1.5));
+            Assert.Contains("BigEndian", Assert.Throws<NotImplementedException>(() => new BinaryWriterEx(new MemoryStream(), ByteOrder.BigEndian).Write(1.5)).Message);
         }
 
         [Fact]

@@ -47,6 +47,31 @@ namespace IxlaVel.Tests.Sqlite
             }
         }
 
+        // Reads the provider before the data source, in a domain where neither is built yet.
+        public class ProviderFirst : MarshalByRefObject
+        {
+            public bool DataSourceHoldsTheProvider()
+            {
+                DataProvider provider = SqliteConnector.SqliteDataProvider;
+                return SqliteConnector.SqliteDataSource.Providers.Single() == provider && SqliteConnector.SqliteDataProvider == provider;
+            }
+        }
+
+        [Fact]
+        public void ProviderIsBuiltOnceWhenReadFirst()
+        {
+            AppDomain domain = AppDomain.CreateDomain("provider-first", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var reader = (ProviderFirst)domain.CreateInstanceAndUnwrap(typeof(ProviderFirst).Assembly.FullName, typeof(ProviderFirst).FullName);
+                Assert.True(reader.DataSourceHoldsTheProvider());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void EmptyOrMissingDataSourceIsRefused()
         {

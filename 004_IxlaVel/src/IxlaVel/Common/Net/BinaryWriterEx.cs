@@ -72,7 +72,7 @@ namespace IxlaVel.Common.Net
 			if( _byteOrder == ByteOrder.LittleEndian )
 				base.Write( value );
 			else
-				throw new NotImplementedException("Not sure how these are encoded in LittleEndian");
+				throw new NotImplementedException("Not sure how these are encoded in BigEndian");
 		}
 		
 		/// <summary>
@@ -84,7 +84,7 @@ namespace IxlaVel.Common.Net
 			if( _byteOrder == ByteOrder.LittleEndian )
 				base.Write( value );
 			else
-				throw new NotImplementedException("Not sure how these are encoded in LittleEndian");
+				throw new NotImplementedException("Not sure how these are encoded in BigEndian");
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace IxlaVel.Common.Net
 			if( _byteOrder == ByteOrder.LittleEndian )
 				base.Write( value );
 			else
-				throw new NotImplementedException("Not sure how these are encoded in LittleEndian");
+				throw new NotImplementedException("Not sure how these are encoded in BigEndian");
 		}
 
 		/// <summary>
@@ -147,7 +147,7 @@ namespace IxlaVel.Common.Net
 			if( _byteOrder == ByteOrder.LittleEndian )
 				base.Write( value );
 			else
-				throw new NotImplementedException("Not sure how these are encoded in LittleEndian");
+				throw new NotImplementedException("Not sure how these are encoded in BigEndian");
 		}
 
 		/// <summary>
