@@ -88,6 +88,8 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal("0x01,0x01,0x02", data.HexEncode(1, 3, "0x", null, ","));
             Assert.Equal(data, data.HexEncode().HexDecode());
             Assert.Throws<ArgumentOutOfRangeException>(() => data.HexEncode(3, 5));
+            Assert.False(BinaryHelper.TryHexDecode("ZZ1G".ToCharArray(), 2, 2, out byte[] decoded, out Exception error));
+            Assert.EndsWith("[G]", error.Message);
 
             // The wider gap sits between the 8th and 9th bytes of a row.
             string dump = Enumerable.Range(0, 16).Select(i => (byte)i).ToArray().HexDump();
@@ -131,10 +133,13 @@ namespace IxlaVel.Tests.Common004
                 TreeNode b = a.Nodes.Add("b");
                 TreeNode c = a.Nodes.Add("c");
                 TreeNode d = b.Nodes.Add("d");
+                b.Nodes.Add("e");
+                c.Nodes.Add("f");
+                d.Nodes.Add("g");
                 Converter<TreeNode, IEnumerable<TreeNode>> children = n => n.Nodes.Cast<TreeNode>();
-                Assert.Equal(new[] { "a", "b", "d", "c" }, TreeHelper.AllNodes(a, children).Select(n => n.Text));
-                Assert.Equal(new[] { "a", "b", "c", "d" }, TreeHelper.AllNodesLevelByLevel(a, children).Select(n => n.Text));
-                Assert.Equal(new[] { "d", "c" }, TreeHelper.Leaves(a, children).Select(n => n.Text));
+                Assert.Equal(new[] { "a", "b", "d", "g", "e", "c", "f" }, TreeHelper.AllNodes(a, children).Select(n => n.Text));
+                Assert.Equal(new[] { "a", "b", "c", "d", "e", "f", "g" }, TreeHelper.AllNodesLevelByLevel(a, children).Select(n => n.Text));
+                Assert.Equal(new[] { "g", "e", "f" }, TreeHelper.Leaves(a, children).Select(n => n.Text));
                 Assert.True(TreeHelper.IsDescendantOf(a, d, n => n.Parent));
                 Assert.Same(c, TreeHelper.NextSibling(b, n => n.Parent, children));
             }
@@ -170,6 +175,24 @@ namespace IxlaVel.Tests.Common004
             Assert.False(new Wildcard("ab").IsMatch("abc", true));
             Assert.False(new Wildcard("abc*d").IsMatch("abc", true));
             Assert.True(new Wildcard("*").IsMatch("", true));
+            Assert.True(new Wildcard("*a").IsMatch("aa", true));
+
+            // Every pattern over {a,b,*} up to 5 characters against every text over {a,b} up to 6
+            // gives the same answer as the equivalent regular expression.
+            var patterns = new List<string> { "" };
+            var texts = new List<string> { "" };
+            for (int length = 1; length <= 6; length++)
+            {
+                if (length <= 5)
+                    patterns.AddRange(patterns.Where(p => p.Length == length - 1).SelectMany(p => new[] { p + "a", p + "b", p + "*" }).ToList());
+                texts.AddRange(texts.Where(t => t.Length == length - 1).SelectMany(t => new[] { t + "a", t + "b" }).ToList());
+            }
+            foreach (string pattern in patterns.Skip(1))
+            {
+                var regex = new System.Text.RegularExpressions.Regex("^" + pattern.Replace("*", ".*") + "$");
+                foreach (string text in texts)
+                    Assert.True(regex.IsMatch(text) == new Wildcard(pattern).IsMatch(text, true), pattern + " against " + text);
+            }
         }
 
         [Fact]
@@ -292,6 +315,12 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal(2, stack.UndoActionCount);
             Assert.False(stack.CanRedo);
             Assert.Throws<Exception>(() => new UndoStack().UndoLastAction());
+
+            // An undo at the limit drops no other group.
+            stack.UndoLastAction();
+            Assert.Equal(1, stack.UndoActionCount);
+            stack.UndoLastAction();
+            Assert.Equal("n1", doc.Name);
         }
 
         [Fact]
@@ -305,7 +334,8 @@ namespace IxlaVel.Tests.Common004
                 Assert.Equal("cfg://app/window", folder.QualifiedName);
                 folder.SetPropertyString("title", "Main");
                 folder.SetPropertyInt("width", 640);
-                folder.SetPropertyDouble("zoom", 1.5);
+                folder.SetPropertyDouble("zoom", Math.PI);
+                folder.SetPropertyString("indent", "   ");
                 folder.SetPropertyBool("max", true);
                 folder.SetPropertyDateTime("seen", new DateTime(2026, 1, 2, 3, 4, 5));
                 folder.SetPropertyEnum("state", FormWindowState.Maximized);
@@ -315,7 +345,8 @@ namespace IxlaVel.Tests.Common004
                 ConfigurationFolder reopened = new ConfigurationProvider(file).OpenFolder("cfg://app/window");
                 Assert.Equal("Main", reopened.GetPropertyString("title", ""));
                 Assert.Equal(640, reopened.GetPropertyInt("width", 0));
-                Assert.Equal(1.5, reopened.GetPropertyDouble("zoom", 0));
+                Assert.Equal(Math.PI, reopened.GetPropertyDouble("zoom", 0));
+                Assert.Equal("   ", reopened.GetPropertyString("indent", ""));
                 Assert.True(reopened.GetPropertyBool("max", false));
                 Assert.Equal(new DateTime(2026, 1, 2, 3, 4, 5), reopened.GetPropertyDateTime("seen", DateTime.MinValue));
                 Assert.Equal(FormWindowState.Maximized, reopened.GetPropertyEnum("state", FormWindowState.Normal));
@@ -368,6 +399,9 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal(2, errors.CountErrorType(ValidationData.SeverityType.Error, ValidationData.SeverityType.Critical));
             Assert.Equal(2, errors.Filter("A.XML").Count());
             Assert.True(new ValidationData("a.xml", ValidationData.SeverityType.Error, "e").Equals(new ValidationData("A.xml", ValidationData.SeverityType.Error, "e")));
+
+            Assert.Equal("c\nTotal Errors 2, Total Warnings 1", new ValidationException(errors).Message);
+            Assert.Throws<ArgumentNullException>(() => new IxlaVel.Common.Exceptions.ReferenceToErrorException(null, new Exception()));
         }
 
         [Fact]

@@ -139,6 +139,88 @@ namespace IxlaVel.Tests.Common004
         }
 
         [Fact]
+        public void EnumConverterAcceptsItsOwnType()
+        {
+            var state = new EnumTypeDescription("State", "State", typeof(FormWindowState), FormWindowState.Normal, "General", "");
+            Assert.True(state.Converter.CanConvertTo(typeof(FormWindowState)));
+            Assert.False(state.Converter.CanConvertTo(typeof(int)));
+        }
+
+        [Fact]
+        public void StringWriterKeepsItsBuilderAndCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var builder = new System.Text.StringBuilder();
+                var toBuilder = new StringWriterWithEncoding(System.Text.Encoding.UTF8, builder);
+                toBuilder.Write("x");
+                var invariant = new StringWriterWithEncoding(System.Text.Encoding.UTF8, System.Globalization.CultureInfo.InvariantCulture);
+                invariant.Write(1.5);
+                var both = new StringWriterWithEncoding(System.Text.Encoding.UTF8, builder, System.Globalization.CultureInfo.InvariantCulture);
+                both.Write(2.5);
+                Assert.Equal("x2.5", builder.ToString());
+                Assert.Equal("1.5", invariant.ToString());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void ProcessOutputAndScaledImageKeys()
+        {
+            // echo's output is all read before the call returns.
+            for (int i = 0; i < 60; i++)
+            {
+                Assert.Equal(0, ProcessHelper.ExecuteProcess("/", "/bin/echo", "hello", 10000, out string output, out string error));
+                Assert.Equal("hello", output);
+            }
+
+            using (var images = new ImageList())
+            {
+                images.Images.Add("open", new System.Drawing.Bitmap(16, 16));
+                images.Images.Add("save", new System.Drawing.Bitmap(16, 16));
+                DPIHelper.ScaleImages(images);
+                Assert.Equal(1, images.Images.IndexOfKey("save"));
+            }
+        }
+
+        [Fact]
+        public void DdeListenerAndFocusTracker()
+        {
+            // A DDE listener is built on its hidden window.
+            using (var listener = new DDEListener("app", "topic"))
+                Assert.Equal("app", listener.AppName);
+
+            var lines = new StringWriter();
+            var trace = new System.Diagnostics.TextWriterTraceListener(lines);
+            System.Diagnostics.Debug.Listeners.Add(trace);
+            try
+            {
+                using (var form = new Form { Name = "MainFrm" })
+                {
+                    var ok = new Button { Name = "OKBtn" };
+                    form.Controls.Add(new Panel());
+                    form.Controls[0].Controls.Add(ok);
+                    using (new IxlaVel.Common.DebugTools.DebugFocusTracker(form))
+                    {
+                        foreach (string handler in new[] { "OnEnter", "OnGotFocus", "OnLostFocus", "OnLeave" })
+                            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ok, new object[] { EventArgs.Empty });
+                    }
+                }
+                trace.Flush();
+                Assert.Equal(new[] { "Enter", "GotFocus", "LostFocus", "Leave" }.Select(e => e + " /MainFrm/[Panel]/OKBtn/"), lines.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+            }
+            finally
+            {
+                System.Diagnostics.Debug.Listeners.Remove(trace);
+            }
+        }
+
+        [Fact]
         public void DelayedEventFiresOnceAfterABurst()
         {
             using (var delayed = new DelayedEventComponent { DelayInterval = 50 })

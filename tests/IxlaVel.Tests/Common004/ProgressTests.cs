@@ -7,6 +7,11 @@ namespace IxlaVel.Tests.Common004
 {
     public class ProgressTests
     {
+        private static bool Shown()
+        {
+            return System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<ns6.ProgressForm>(Application.OpenForms), form => form.Visible);
+        }
+
         [Fact]
         public void ProgressFormShowsAfterThePauseAndCancels()
         {
@@ -19,12 +24,12 @@ namespace IxlaVel.Tests.Common004
                 {
                     monitor.ActivationPause = 60000;
                     monitor.Update();
-                    Assert.False(monitor.IsShown);
+                    Assert.False(Shown());
                     monitor.ActivationPause = 0;
                     monitor.Percentage = 37.5f;
                     monitor.Description = "step 2";
                     monitor.Update();
-                    Assert.True(monitor.IsShown);
+                    Assert.True(Shown());
                     Assert.Equal(37.5f, monitor.Percentage);
                     Assert.False(monitor.Cancelled);
                     monitor.Cancel();

@@ -344,7 +344,7 @@ namespace IxlaVel.Common
             // by up to 50 characters of the input.
             ex =
                 new FormatException(string.Format("Invalid hex string. Value at index {0} is invalid [{1}]", i,
-                    new string(chars, invalidIndex, Math.Min(50, charLength - invalidIndex))));
+                    new string(chars, offset + invalidIndex, Math.Min(50, charLength - invalidIndex))));
             // binaryData is null whenever false is returned.
             binaryData = null;
             return false;

@@ -19,7 +19,7 @@ namespace IxlaVel.Common
 	{
 		private const string Scheme = "cfg://";
 		private readonly string fileName;
-		private readonly XmlDocument document = new XmlDocument();
+		private readonly XmlDocument document = new XmlDocument { PreserveWhitespace = true };
 
 		/// <summary>
 		/// Opens the file when it exists; otherwise starts empty, and Save creates it.
@@ -154,6 +154,10 @@ namespace IxlaVel.Common
 			else if ( data is DateTime )
 			{
 				property.InnerText = ( (DateTime)data ).ToString( "o", CultureInfo.InvariantCulture );
+			}
+			else if ( data is double || data is float )
+			{
+				property.InnerText = ( (IFormattable)data ).ToString( "R", CultureInfo.InvariantCulture );
 			}
 			else if ( data is Font )
 			{

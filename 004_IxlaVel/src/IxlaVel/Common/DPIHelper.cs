@@ -66,20 +66,12 @@ namespace IxlaVel.Common {
 			if (newSize.Height >= 256 && newSize.Height >= newSize.Width)
 				newSize = new Size(newSize.Width * 255 / (newSize.Height), 255);
 
-			// Builds a map from image to key. Keys are lost when the list is cleared, and empty
-			// keys are skipped so those images are re-added without one.
-			Dictionary<Image, String> currentMapping = new Dictionary<Image, string>();
-			// Keys are looked up by image reference, so two slots returning the same Image object
-			// would share a key.
-			foreach (string key in imageList.Images.Keys) {
-				if(key != "")
-					currentMapping[imageList.Images[key]] = key; // create ref -> Key map
-			}
-
+			// Keys are lost when the list is cleared, so each image's key is taken by its index;
+			// images without a key are re-added without one.
 			KeyValuePair<string, Image>[] reMap = new KeyValuePair<string, Image>[imageList.Images.Count];
 			for (int i = 0; i < imageList.Images.Count; i++) {
-				string key;
-				if (currentMapping.TryGetValue(imageList.Images[i], out key))
+				string key = imageList.Images.Keys[i];
+				if (!string.IsNullOrEmpty(key))
 					reMap[i] = new KeyValuePair<string, Image>(key, imageList.Images[i]);
 				else
 					reMap[i] = new KeyValuePair<string, Image>(null, imageList.Images[i]);

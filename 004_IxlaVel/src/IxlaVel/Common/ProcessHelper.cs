@@ -56,9 +56,11 @@ namespace IxlaVel.Common
                 proc.BeginErrorReadLine();
                 proc.BeginOutputReadLine();
 
-                // The return value of the timed wait is ignored; if maxWait runs out first,
-                // reading ExitCode below throws because the process is still running.
-                proc.WaitForExit(maxWait);
+                // If maxWait runs out first, reading ExitCode below throws because the process
+                // is still running. Once it has exited, the untimed wait lets the asynchronous
+                // readers finish their output.
+                if (proc.WaitForExit(maxWait))
+                    proc.WaitForExit();
             }
             finally
             {

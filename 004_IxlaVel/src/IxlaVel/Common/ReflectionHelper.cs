@@ -127,7 +127,7 @@ namespace IxlaVel.Common
                 throw new ItemNotFoundException($"Failed to find the class {className}");
 
             // The instance comes from the MEF container, so the type must be exported there;
-            // GetExportedValue throws when no export or more than one export matches.
+            // Single throws when no export or more than one export matches.
             var obj = mefContainer.GetExports(type, null, null).Single().Value;
 
             if (obj == null)

@@ -17,25 +17,20 @@ namespace IxlaVel.Common
 			_encoding = encoding;
 		}
 
-		/// <summary>
-		/// Only the encoding is stored; formatProvider is not passed to the base writer, which uses
-		/// the current culture.
-		/// </summary>
 		public StringWriterWithEncoding(Encoding encoding, IFormatProvider formatProvider)
+			: base(formatProvider)
 		{
 			_encoding = encoding;
 		}
 
-		/// <summary>
-		/// The builder is not passed to the base writer, so text goes to a new internal builder,
-		/// not sb.
-		/// </summary>
 		public StringWriterWithEncoding(Encoding encoding, StringBuilder sb)
+			: base(sb)
 		{
 			_encoding = encoding;
 		}
 
 		public StringWriterWithEncoding(Encoding encoding, StringBuilder sb, IFormatProvider formatProvider)
+			: base(sb, formatProvider)
 		{
 			_encoding = encoding;
 		}

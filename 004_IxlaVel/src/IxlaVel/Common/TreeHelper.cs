@@ -147,27 +147,27 @@ namespace IxlaVel.Common
             foreach (var item in rootNodes)
                 yield return item;
 
-            var stack = new Stack<IEnumerator<T>>();
-            stack.Push(rootNodes.GetEnumerator());
+            var queue = new Queue<IEnumerator<T>>();
+            queue.Enqueue(rootNodes.GetEnumerator());
 
-            while (stack.Count > 0)
+            while (queue.Count > 0)
             {
-                if (stack.Peek().MoveNext())
+                if (queue.Peek().MoveNext())
                 {
-                    T next = stack.Peek().Current;
+                    T next = queue.Peek().Current;
 
-                    // Each node's children are yielded as one group before descending, but the
-                    // descent is depth first, so deeper levels are not strictly ordered by level.
+                    // Each node's children are yielded as one group, and the queue walks the
+                    // groups in the order they were met, so each level comes out whole.
                     foreach (var child in getChildNodesFn(next))
                         yield return child;
 
                     // getChildNodesFn is called twice per node, once to yield the children and
-                    // once to push them for the walk.
-                    stack.Push(getChildNodesFn(next).GetEnumerator());
+                    // once to queue them for the walk.
+                    queue.Enqueue(getChildNodesFn(next).GetEnumerator());
                 }
                 else
                 {
-                    stack.Pop();
+                    queue.Dequeue();
                 }
             }
         }

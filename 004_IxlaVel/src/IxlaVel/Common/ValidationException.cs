@@ -46,9 +46,9 @@ namespace IxlaVel.Common
         {
             get
             {
-                // OrderBy is stable, so among entries with equal Severity the earliest in Errors
-                // is chosen.
-                ValidationData mostSevere = this.Errors.OrderBy(validationData => validationData.Severity).First();
+                // The highest Severity leads. The ordering is stable, so among entries with equal
+                // Severity the earliest in Errors is chosen.
+                ValidationData mostSevere = this.Errors.OrderByDescending(validationData => validationData.Severity).First();
                 if (this.Errors.Length == 1)
                     return mostSevere.ErrorMessage;
                 // Errors counts every entry of Severity Error or above, Warnings only exact

@@ -75,41 +75,65 @@ namespace IxlaVel.Common
             char[] text = expression.ToCharArray();
             int pIdx = 0;
             int eIdx = 0;
-            // The last wildcard met, and the text position its run currently ends at.
-            int wildIdx = -1;
-            int wildEnd = 0;
-
-            while (eIdx < text.Length)
+            bool bWildMet = false;
+    
+            while(pIdx < patt.Length && eIdx < text.Length)
             {
-                // A wildcard char matches any run of characters, including none; it first takes
-                // none, and the run grows by one each time what follows fails to match.
-                if (pIdx < patt.Length && patt[pIdx] == this.wildcardChar)
+                // A wildcard char matches any run of characters, including none; here it only
+                // marks that the next segment may start later in the text.
+                if (patt[pIdx] == this.wildcardChar)
                 {
-                    wildIdx = pIdx++;
-                    wildEnd = eIdx;
-                }
-                else if (pIdx < patt.Length && this.IsEqual(patt[pIdx], text[eIdx], caseSensitive))
-                {
+                    bWildMet = true;
                     pIdx++;
-                    eIdx++;
-                }
-                else if (wildIdx != -1)
-                {
-                    // Mismatch after a wildcard: let the wildcard take one more character and try
-                    // the rest of the pattern again from there, so "*ab" matches "abab".
-                    pIdx = wildIdx + 1;
-                    eIdx = ++wildEnd;
                 }
                 else
-                    return false;
-            }
-
+                {
+                    int pStart=pIdx;
+                    int eStart=eIdx;
+                    while (pIdx < patt.Length)
+                    {
+                        if(eIdx >= text.Length)
+                            break;
+                        if (patt[pIdx] == this.wildcardChar)
+                            break;
+                        // After a wildcard, the pattern's last character must also be the text's last.
+                        if(this.IsEqual(patt[pIdx], text[eIdx], caseSensitive) && (pIdx + 1 < patt.Length || !bWildMet || eIdx + 1 == text.Length))
+                        {
+                            pIdx++;
+                            eIdx++;
+                        }
+                        else if (bWildMet == true)
+                        {
+                            // Mismatch after a wildcard: restart the segment one text character past
+                            // where this try of it started.
+                            pIdx = pStart;
+                            eIdx = ++eStart;
+                        }
+                        else
+                            return false;
+                    }
+                    // The wildcard is used up by this segment; a later segment may skip text only
+                    // if another wildcard precedes it.
+                    bWildMet = false;
+                } 
+            } 
+    
+            // Pattern ended on a wildcard, so whatever text remains matches: "ab*" matches "abcd".
+            if(pIdx == patt.Length && bWildMet)
+                return true;
+            if(pIdx == patt.Length && eIdx == text.Length)
+                return true;
             // Text is used up, so the rest of the pattern may hold only wildcards: "abc*" matches
             // "abc", "abc*d" does not, and "*" matches the empty string.
-            while (pIdx < patt.Length && patt[pIdx] == this.wildcardChar)
-                pIdx++;
-            // Text left over with no wildcard to take it fails earlier, so "ab" does not match "abc".
-            return pIdx == patt.Length;
+            if(eIdx == text.Length)
+            {
+                while(pIdx < patt.Length)
+                    if(patt[pIdx++] != this.wildcardChar)
+                        return false;
+                return true;
+            }
+            // Text is left over with no trailing wildcard, so "ab" does not match "abc".
+            return false;
         }
 
         /// <summary>

@@ -62,18 +62,22 @@ namespace IxlaVel.Common.DebugTools
 
       private void OnEnter(object sender, EventArgs e)
       {
+         System.Diagnostics.Debug.WriteLine("Enter " + GetPath(_Control));
       }
 
       private void OnGotFocus(object sender, EventArgs e)
       {
+         System.Diagnostics.Debug.WriteLine("GotFocus " + GetPath(_Control));
       }
 
       private void OnLostFocus(object sender, EventArgs e)
       {
+         System.Diagnostics.Debug.WriteLine("LostFocus " + GetPath(_Control));
       }
 
       private void OnLeave(object sender, EventArgs e)
       {
+         System.Diagnostics.Debug.WriteLine("Leave " + GetPath(_Control));
       }
 
       private void OnControlRemoved(object sender, ControlEventArgs e)

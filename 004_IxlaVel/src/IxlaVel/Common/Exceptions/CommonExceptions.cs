@@ -31,8 +31,6 @@ namespace IxlaVel.Common.Exceptions
 	/// </summary>
 	public class CancelledException : Exception
 	{
-		public CancelledException() : base( "The operation was cancelled" ) { }
-
 		public CancelledException( string message ) : base( message ) { }
 	}
 

@@ -19,7 +19,7 @@ namespace IxlaVel.Common.Exceptions
       }
 
       public ReferenceToErrorException(ValidationData validationData, Exception innerException)
-         : base(validationData.ErrorMessage, innerException)
+         : base(validationData?.ErrorMessage, innerException)
       {
          if (validationData == null) throw new ArgumentNullException("validationData");
 

@@ -108,9 +108,7 @@ namespace IxlaVel.Common.PropertyGrid
 			{
 				try
 				{
-					// destinationType.GetType() returns the reflection Type class itself, so this
-					// comparison depends on that type and not on the type requested.
-					if (destinationType.GetType() == _enumType)
+					if (destinationType == _enumType)
 					{
 						return true;
 					}

@@ -7,9 +7,9 @@ namespace IxlaVel.Common.UI
 
     /// <summary>
     /// Progress shown in a ProgressForm over the parent. The form appears at the first Update
-    /// after ActivationPause milliseconds, so short work shows nothing; Update passes the
-    /// description and percentage on and lets the window repaint at most every RefreshInterval
-    /// milliseconds.
+    /// after ActivationPause milliseconds, so short work shows nothing. Description and Percentage
+    /// are written to the form as they are set; Update lets the window repaint at most every
+    /// RefreshInterval milliseconds.
     /// </summary>
     public class DefaultProgressMonitor : IProgressMonitor
     {
@@ -57,11 +57,6 @@ namespace IxlaVel.Common.UI
         {
             get { return form.Mode; }
             set { form.Mode = value; }
-        }
-
-        public bool IsShown
-        {
-            get { return form.Visible; }
         }
 
         public void Update()

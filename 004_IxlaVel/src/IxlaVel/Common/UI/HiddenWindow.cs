@@ -11,7 +11,7 @@ namespace IxlaVel.Common.UI
     {
         public HiddenWindow()
         {
-            CreateHandle(new CreateParams());
+            CreateHandle(new CreateParams { Caption = "" });
         }
 
         public event WindowMessageHandler ProcessMessage;

@@ -173,8 +173,9 @@ namespace IxlaVel.Common.Undo
             if (groupDepth == 0)
             {
                 // The limit counts groups. With 50 stored and a limit of 50, the oldest group is
-                // dropped before the 51st marker is pushed.
-                if (UndoActionCount >= UndoActionLimit)
+                // dropped before the 51st marker is pushed; not during an undo, whose group goes
+                // to the redo stack.
+                if (UndoActionCount >= UndoActionLimit && !performingUndo)
                     RemoveOldestUndoGroup();
                 PushUndoAction(new UndoGroupEnd(groupName));
                 OnGroupChangeStarted();

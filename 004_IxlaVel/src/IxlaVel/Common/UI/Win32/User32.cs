@@ -4,8 +4,9 @@ namespace IxlaVel.Common.UI.Win32
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Windows user32 functions. They exist only on Windows; elsewhere a call throws
-    /// DllNotFoundException or EntryPointNotFoundException.
+    /// Windows user32 functions. Under Mono, GetWindowLong and SendMessage resolve to Mono's own
+    /// support library and answer 0, so ControlHelper's scroll bar checks quietly return false;
+    /// PackDDElParam and PostMessage throw EntryPointNotFoundException.
     /// </summary>
     internal static class User32
     {
@@ -23,7 +24,8 @@ namespace IxlaVel.Common.UI.Win32
     }
 
     /// <summary>
-    /// Windows kernel32 atom and global memory functions; Windows only, as User32.
+    /// Windows kernel32 atom and global memory functions; under Mono each call throws
+    /// EntryPointNotFoundException.
     /// </summary>
     internal static class GlobalMemoryNative
     {
