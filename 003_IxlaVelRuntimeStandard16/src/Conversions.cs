@@ -873,7 +873,7 @@ namespace IxlaVel.Runtime.Standard16
     /// </param>    
     public static char charFromString(string val, WhitespaceUtils.WhitespaceRule whitespaceRule)
     {
-      return System.Convert.ToChar(val);
+      return System.Convert.ToChar(WhitespaceUtils.ApplyRule(whitespaceRule, val));
     }
 
     /// <summary>
@@ -947,7 +947,7 @@ namespace IxlaVel.Runtime.Standard16
     /// </param>    
     public static BigInteger integerFromString(string val, WhitespaceUtils.WhitespaceRule whitespaceRule)
     {
-      return new BigInteger(val, 10);
+      return new BigInteger(WhitespaceUtils.ApplyRule(whitespaceRule, val), 10);
     }
 
     /// <summary>

@@ -600,9 +600,8 @@ namespace IxlaVel.Runtime.Standard20
 
         public static char charFromString(string val, WhitespaceUtils.WhitespaceRule whitespaceRule)
         {
-            // The whitespace rule is not applied. Convert.ToChar requires exactly one character,
-            // so " a" or "" throws.
-            return Convert.ToChar(val);
+            // Convert.ToChar requires exactly one character once the whitespace rule is applied.
+            return Convert.ToChar(WhitespaceUtils.ApplyRule(whitespaceRule, val));
         }
 
 
