@@ -231,7 +231,6 @@ namespace IxlaVel.Runtime.Standard16
     {
       set
       {
-        FireOnChangeName(value);
         _text = value;
       }
       get

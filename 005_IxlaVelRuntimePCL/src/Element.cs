@@ -195,7 +195,6 @@ namespace IxlaVel.Runtime.PCL
             get { return _text; }
             set
             {
-                FireOnChangeName(value);
                 _text = value;
             }
         }

@@ -213,10 +213,8 @@ namespace IxlaVel.Runtime.Standard20
             {
                 return this._text;
             }
-            // The text setter raises the name-change event, passing the new text.
             set
             {
-                this.FireOnChangeName(value);
                 this._text = value;
             }
         }
