@@ -27,6 +27,8 @@ namespace IxlaVel.Runtime.Standard16
 
             _defaultNamespace = defaultNamespace;
             _namespaceRestriction = namespaceRestriction;
+            _minOccurs = minOccurs;
+            _maxOccurs = maxOccurs;
         }
 
         /// <summary>
@@ -118,13 +120,17 @@ namespace IxlaVel.Runtime.Standard16
             //load the Xml
             XDocument rootDoc = XmlObjectBase.LoadXmlDocument(xmlData, context);
             // The new element takes the namespace of the loaded root, but that namespace is not
-            // checked against the restriction, and no change handlers are attached.
+            // checked against the restriction.
             Element newElm = new Element(rootDoc.Root.Name.LocalName, rootDoc.Root.Name.NamespaceName, _namespaceRestriction, _targetNamespace);
 
             //pass the base through to FromXml
-            XmlObjectBase.FromXml(newElm, rootDoc.Root, XmlObjectHelper.FindFirstSliblingElement(rootDoc.Root.FirstNode), SerializationContext.Default);
+            XmlObjectBase.FromXml(newElm, rootDoc.Root, rootDoc.Root, context);
 
             base.Add(newElm);
+
+            //subscribe to events to ensure namespace restriction is tested
+            newElm.OnChangeName += Element_OnChangeName;
+            newElm.OnChangeNamespace += Element_OnChangeNamespace;
         }
 
         public override void RemoveAt(int index)

@@ -365,6 +365,8 @@ namespace IxlaVel.Runtime.PCL
                          defaultNamespace=namespaceRestriction;
             _defaultNamespace = defaultNamespace;
             _namespaceRestriction = namespaceRestriction;
+            _minOccurs = minOccurs;
+            _maxOccurs = maxOccurs;
         }
 
 
@@ -436,9 +438,10 @@ namespace IxlaVel.Runtime.PCL
 
             XmlObjectBase.FromXml(elm, d.Root, XmlObjectHelper.FindFirstSliblingElement(d.Root.FirstNode), context);
 
-            // This element is stored without the change subscriptions that the other Add methods
-            // attach.
             base.Add(elm);
+
+            elm.OnChangeName += Element_OnChangeName;
+            elm.OnChangeNamespace += Element_OnChangeNamespace;
         }
         public override void RemoveAt(int index)
         {

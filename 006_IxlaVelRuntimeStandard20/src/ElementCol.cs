@@ -138,6 +138,8 @@ namespace IxlaVel.Runtime.Standard20
 
 			XmlObjectBase.FromXml(thisElement, newXml.DocumentElement, newXml.DocumentElement, context);
 			base.Add(thisElement);
+			thisElement.OnChangeName += new Element.OnChangeNameEvent(Element_OnChangeName);
+			thisElement.OnChangeNamespace += new Element.OnChangeNamespaceEvent(Element_OnChangeNamespace);
 		}
 
 		/// <summary>
