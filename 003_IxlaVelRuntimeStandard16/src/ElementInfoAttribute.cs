@@ -760,7 +760,7 @@ namespace IxlaVel.Runtime.Standard16
             // Raw node text, including the CDATA markup, is kept only when the first node is CDATA
             // and the context does not strip CDATA; otherwise Value gives the concatenated text
             // with CDATA content unwrapped.
-            if (xmlChild.HasElements
+            if (xmlChild.FirstNode != null
                 && xmlChild.FirstNode.NodeType == XmlNodeType.CDATA
                 && !context.StripCDATA)
             {
