@@ -32,7 +32,7 @@ namespace IxlaVel.Runtime.Standard16
             else
             {
                 // The child's own namespace is passed, so only the local name is constrained.
-                lastResort = ((ElementCol)(object)collection).FromXmlLockElementName(this.ElementName, xmlChild.Name.NamespaceName, xmlParent, xmlChild, context);
+                lastResort = ((ElementCol)(object)collection).FromXmlLockElementName(this.ElementName, xmlChild != null ? xmlChild.Name.NamespaceName : "", xmlParent, xmlChild, context);
             }
 
             // An unchanged cursor means the collection consumed nothing, so this choice did not

@@ -48,7 +48,7 @@ namespace IxlaVel.Runtime.Standard20
 			{
 				// The cast assumes a named option's property is an ElementCol; any other
 				// collection type throws InvalidCastException.
-				xmlChildProcessed = ((ElementCol) col).FromXmlLockElementName( ElementName, xmlChild.NamespaceURI,
+				xmlChildProcessed = ((ElementCol) col).FromXmlLockElementName( ElementName, xmlChild != null ? xmlChild.NamespaceURI : "",
 					xmlParent, xmlChild, context );
 			}
 
