@@ -208,6 +208,11 @@ namespace IxlaVel.Runtime.Standard16
         private void WriteString(string val)
         {
             
+            if (_lastNameRead == null && !_writeText && _arrayStack.Count > 0)
+            {
+                StartElement(_arrayStack.Peek());
+            }
+
             try
             {
                 if (_writeAttribute)
@@ -254,6 +259,7 @@ namespace IxlaVel.Runtime.Standard16
                 _elmStack.Pop();
                 _xtw.WriteEndElement();
             }
+            _writeAttribute = false;
 
         }
         
