@@ -69,7 +69,7 @@ namespace Deactivation.Dialogs
 
 		private void _copyToClipboard_Click(object sender, EventArgs e)
 		{
-			Clipboard.SetDataObject(this._requestTxt.Text);
+			Clipboard.SetDataObject(this._requestTxt.Text, true);
 		}
 
 		/// <summary>
