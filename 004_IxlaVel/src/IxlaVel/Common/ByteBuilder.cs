@@ -118,6 +118,10 @@ namespace IxlaVel.Common
 				throw new ArgumentOutOfRangeException("offset + length");
 			}
 			byte[] array = new byte[length];
+			if (length == 0)
+			{
+				return array;
+			}
 			int copied = 0;
 			int position = 0;
 			for (LinkedListNode<byte[]> linkedListNode = this.blocks.First; linkedListNode != null; linkedListNode = linkedListNode.Next)
