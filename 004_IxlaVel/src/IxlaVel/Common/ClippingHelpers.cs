@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,10 +11,12 @@ namespace IxlaVel.Common
         /// </summary>
         public static void ClipLine(ref Point a, ref Point b, Rectangle clipRect)
         {
-            Rectangle r = new Rectangle(a.X, a.Y, b.X - a.X, b.Y - a.Y);
+            Rectangle r = Rectangle.FromLTRB(Math.Min(a.X, b.X), Math.Min(a.Y, b.Y), Math.Max(a.X, b.X), Math.Max(a.Y, b.Y));
+            bool flipX = a.X > b.X;
+            bool flipY = a.Y > b.Y;
             r.Intersect(clipRect);
-            a = new Point(r.X, r.Y);
-            b = new Point(r.Right, r.Bottom);
+            a = new Point(flipX ? r.Right : r.X, flipY ? r.Bottom : r.Y);
+            b = new Point(flipX ? r.X : r.Right, flipY ? r.Y : r.Bottom);
         }
     }
 }
