@@ -43,14 +43,14 @@ namespace IxlaVel.Common
                 if (GetUserNameEx((int)NameFormat.Display, stringBuilder, ref capacity) != 0)
                 {
                     string[] strArray = stringBuilder.ToString().Split('\\');
-                    // Only a result with exactly one backslash yields a value, and the part before
-                    // it is returned.
-                    if (2 != strArray.Length)
+                    // The part after the last backslash, or the whole result when it has none, is
+                    // returned.
+                    if (0 == strArray.Length)
                     {
                         return null;
                     }
 
-                    return strArray[0];
+                    return strArray[strArray.Length - 1];
                 }
 
                 return null;
