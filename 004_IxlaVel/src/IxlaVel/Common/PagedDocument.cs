@@ -475,7 +475,7 @@ namespace IxlaVel.Common
 
                         otherIndex += charsRead;
                     }
-                    return 0;
+                    return otherIndex < other.Length ? -1 : 0;
                 }
               
             // Must just be empty
