@@ -78,7 +78,10 @@ namespace IxlaVel.Common.Printing
                         p = scaleDimensionY;
 
 
-                    ScalePercentage = p;
+                    if (p < MinPercentScale) p = MinPercentScale;
+                    else if (p > MaxPercentScale) p = MaxPercentScale;
+
+                    return p / 100.0;
                 }
             }
 
