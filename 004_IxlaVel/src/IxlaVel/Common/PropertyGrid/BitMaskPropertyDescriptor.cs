@@ -313,10 +313,11 @@ namespace IxlaVel.Common.PropertyGrid
                             {
                                 break;
                             }
-                            // Any member sharing a bit is listed. Example: value 5 with A=1, B=2,
+                            // A member is listed when all its bits are set. Example: value 5 with A=1, B=2,
                             // C=4 gives "A, C". A zero-valued member never matches, and a
-                            // composite member such as AC=5 is listed too.
-                            if (((int)value & (int)myEnumerator.Value) != 0)
+                            // composite member such as AC=5 is listed only when all its bits are set.
+                            if ((int)myEnumerator.Value != 0 &&
+                                ((int)value & (int)myEnumerator.Value) == (int)myEnumerator.Value)
                             {
                                 retVal += (string)myEnumerator.Key + ", ";
                             }
