@@ -140,9 +140,11 @@ namespace IxlaVel.Common.PropertyGrid
 					if (value.GetType() == _enumType)
 					{
 						// Enum.GetName returns null for a value with no named member, such as
-						// combined flags, so GetField throws here and the error ends in the
-						// handler.
-						DescriptionAttribute dna = (DescriptionAttribute)(Attribute.GetCustomAttribute(_enumType.GetField(Enum.GetName(_enumType, value)), typeof(DescriptionAttribute)));
+						// combined flags, so such a value is shown in its plain text form.
+						string name = Enum.GetName(_enumType, value);
+						if (name == null)
+							return value.ToString();
+						DescriptionAttribute dna = (DescriptionAttribute)(Attribute.GetCustomAttribute(_enumType.GetField(name), typeof(DescriptionAttribute)));
 
 						if (dna != null)
 						{
