@@ -220,7 +220,7 @@ namespace IxlaVel.Common.PropertyGrid
 
 			if (curValue == null)
 			{
-				return _defaultValue == null;
+				return _defaultValue != null;
 			}
 
 			return !(curValue.Equals(_defaultValue));
