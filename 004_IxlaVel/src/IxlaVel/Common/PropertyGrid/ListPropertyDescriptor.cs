@@ -459,9 +459,8 @@ namespace IxlaVel.Common.PropertyGrid
                         }
                         else
                         {
-                            // This returns the value object itself, not its text, when no callback
-                            // is set.
-                            result = value;
+                            // Without a callback, the base converter supplies the value's text.
+                            result = base.ConvertTo(context, culture, value, destinationType);
                         }
                     }
                     else
