@@ -245,9 +245,9 @@ namespace IxlaVel.Common.PropertyGrid
 			{
 				try
 				{
-					// Only array values are turned into names, whatever destinationType asks for.
+					// Only array and ArrayList values are turned into names, whatever destinationType asks for.
 					// Anything else goes to the base converter.
-					if( value != null && value.GetType().IsArray )
+					if( value != null && ( value.GetType().IsArray || value is ArrayList ) )
 					{
 						// Build a comma separated list of the names of the objects
 						var names = "";
