@@ -21,14 +21,14 @@ namespace IxlaVel.Common.PropertyGrid
 		public TargetFilenamePropertyDescriptor( 
 			string propertyName, string displayName, string category, string description, 
 			bool readOnly = false, int order = -1, bool defaultProperty = false,
-			bool checkFileExists = true, string defaultExt = "", string filter = "All Files (*.*)|*.*",
+			bool checkFileExists = false, string defaultExt = "", string filter = "All Files (*.*)|*.*",
 			int filterIndex = 0, string initialDirectory = "", string title = "", bool validateNames = true,
 			bool createPrompt = false, bool overwritePrompt = false):
 			base( propertyName, displayName, typeof( string ), "", category, description, readOnly, order, 
 			defaultProperty, null )
 		{
 			// The property is always a string with an empty default and no converter. These dialog
-			// settings are only stored here. By default the file must exist and names are
+			// settings are only stored here. By default the file need not exist and names are
 			// validated, with no create or overwrite prompt.
 			CheckFileExists = checkFileExists;
 			DefaultExt = defaultExt;
