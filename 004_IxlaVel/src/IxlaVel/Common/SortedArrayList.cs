@@ -70,9 +70,9 @@ namespace IxlaVel.Common
 		/// sorted array list.
 		/// </param>
 		public SortedArrayList(System.Collections.Generic.IEnumerable<T> collection) {
-			// The given collection is copied in its original order without sorting. IndexOf and
-			// Add then only work correctly if it was already sorted.
+			// The given collection is copied and then sorted with the default comparer.
 			m_list = new List<T>(collection);
+			m_list.Sort(m_comparer);
 		}
 
 
@@ -92,6 +92,7 @@ namespace IxlaVel.Common
 		public SortedArrayList(System.Collections.Generic.IEnumerable<T> collection, System.Collections.Generic.IComparer<T> comparer) {
 			m_comparer = comparer;
 			m_list = new List<T>(collection);
+			m_list.Sort(m_comparer);
 		}
 
 
