@@ -270,6 +270,8 @@ namespace IxlaVel.Common
 			// inner reader and hashes like it.
 			bool ret = false;
 
+			if (object.ReferenceEquals(obj, this))
+				return true;
 
 			if (synchronizer.InvokeRequired)
 			{

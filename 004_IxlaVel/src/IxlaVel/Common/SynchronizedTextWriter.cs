@@ -889,6 +889,9 @@ namespace IxlaVel.Common
 
             // Equality follows the wrapped writer. When that writer uses reference equality,
             // Equals returns true when obj is the wrapped writer itself.
+            if (object.ReferenceEquals(obj, this))
+                return true;
+
             if (this.synchronizingObject.InvokeRequired)
                 this.synchronizingObject.Invoke(new MethodInvoker(delegate { objectsTheSame = textWriter.Equals(obj); }), null); 
             else
