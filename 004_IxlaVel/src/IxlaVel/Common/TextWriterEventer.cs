@@ -139,7 +139,7 @@ namespace IxlaVel.Common
             // Flushes the whole buffer, including any text after the newline, so Write("a\nb")
             // raises one event with "a\nb". The size test is strictly greater, so with the default
             // 512 the flush happens once the buffer holds 513 characters.
-            if (value.Contains("\n") || this.data.Length > this.batchSize)
+            if ((value != null && value.Contains("\n")) || this.data.Length > this.batchSize)
                 this.Flush();
         }
     }
