@@ -147,7 +147,7 @@ namespace IxlaVel.Common.UI
                 GlobalMemoryNative.GlobalUnlock(m.LParam);
 
                 // Send optimistic ACK
-                IntPtr param = User32.PackDDElParam(WM_DDE_ACK, (IntPtr)1, m.LParam);
+                IntPtr param = User32.PackDDElParam(WM_DDE_ACK, (IntPtr)0x8000, m.LParam);
                 User32.PostMessage(m.WParam, WM_DDE_ACK, _mmw.Handle, param);
 
                 // "[open(a)][print(b)]" gives "open(a)" and "print(b)". Text with no non-empty
