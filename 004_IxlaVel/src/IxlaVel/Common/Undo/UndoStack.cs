@@ -102,8 +102,8 @@ namespace IxlaVel.Common.Undo
             }
             catch (System.Threading.ThreadAbortException)
             {
-                // Thread aborts and cancellations propagate. Any other failure returns without
-                // raising GroupChangeComplete.
+                // Thread aborts and cancellations propagate. Any other failure also propagates,
+                // without raising GroupChangeComplete.
                 throw;
             }
             catch (IxlaVel.Common.Exceptions.CancelledException)
@@ -113,7 +113,7 @@ namespace IxlaVel.Common.Undo
             catch (Exception)
             {
 
-                return;
+                throw;
             }
             finally
             {
@@ -155,12 +155,13 @@ namespace IxlaVel.Common.Undo
             catch (Exception ex)
             {
                 System.Diagnostics.Trace.WriteLine("REDO FAILED - " + ex.Message);
+                throw;
             }
             finally
             {
                 performingRedo = false;
             }
-            // Raised after a failed redo too, but not after a rethrown abort or cancellation.
+            // Not raised after a failed redo, abort or cancellation, since each is rethrown.
             OnGroupChangeComplete(true);
         }
 
