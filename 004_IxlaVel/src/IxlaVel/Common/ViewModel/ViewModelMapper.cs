@@ -40,9 +40,12 @@ namespace IxlaVel.Common.ViewModel
 		{
 			public bool Equals( TargetHashKey x, TargetHashKey y )
 			{
-				// Equality compares hash codes only, so two distinct models with the same hash
-				// code share one mapping entry.
-				return x.TargetHashCode == y.TargetHashCode;
+				// Equality requires the same live target, so two distinct models with the same hash
+				// code get separate mapping entries.
+				if( ReferenceEquals( x, y ) ) return true;
+				if( x.TargetHashCode != y.TargetHashCode ) return false;
+				object XTarget = x.Target;
+				return XTarget != null && ReferenceEquals( XTarget, y.Target );
 			}
 
 			public int GetHashCode( TargetHashKey obj )
@@ -198,9 +201,9 @@ namespace IxlaVel.Common.ViewModel
 				// Quick check to ensure the mapping doesn't already exist.
 				TargetHashKey ModelWrapper = new TargetHashKey( model );
 				WeakReference Entry;
-				// An existing entry is kept even if its view has been collected, so this call
-				// cannot replace a dead mapping.
-				if (!PerTypeMappings.TryGetValue(ModelWrapper, out Entry))
+				// An existing entry is kept unless its view has been collected, in which case
+				// this call replaces the dead mapping.
+				if (!PerTypeMappings.TryGetValue(ModelWrapper, out Entry) || !Entry.IsAlive)
 				{
 					// Update the mapping.
 					PerTypeMappings[ModelWrapper] = new WeakReference( viewModel );
@@ -214,6 +217,8 @@ namespace IxlaVel.Common.ViewModel
 			// Forcing a full collection first makes unreachable models and views show up as dead
 			// in the checks below.
 			GC.Collect( 2 );
+			lock( this )
+			{
 			// Update WeakReferences. Remove Dead ModelV dictionaries.
 			foreach( Type ModelType in mappers.Keys.ToArray())
 			{
@@ -227,6 +232,7 @@ namespace IxlaVel.Common.ViewModel
 				// Emptied per-type tables are dropped; FindPerTypeMapper creates them again when
 				// they are next needed.
 				if( ModelMap.Count == 0 ) mappers.Remove( ModelType );
+			}
 			}
 		}
 	}
