@@ -82,9 +82,9 @@ namespace IxlaVel.Common.ViewModel
 			set
 			{
 				if( isExpanded == value ) return;
-				// The parent's field is set directly, so the parent raises no change event and its
-				// own parents are not expanded.
-				if( value && Parent != null ) Parent.isExpanded = true;
+				// The parent is expanded through its property, so it raises its change event and
+				// its own parents are expanded too.
+				if( value && Parent != null ) Parent.IsExpanded = true;
 				isExpanded = value;
 				OnPropertyChanged( "IsExpanded" );
 			}
@@ -111,8 +111,8 @@ namespace IxlaVel.Common.ViewModel
 					if( OldItem != null ) OldItem.OnPropertyChanged( "IsSelected" );
 					if( selectedItem != null )
 					{
-						// Only the direct parent is expanded here; because of the setter's
-						// shortcut, the grandparents are not expanded.
+						// Expanding the direct parent also expands the grandparents through the
+						// setter.
 						if( selectedItem.Parent != null ) selectedItem.Parent.IsExpanded = true;
 						selectedItem.OnPropertyChanged( "IsSelected" );
 					}
@@ -131,15 +131,15 @@ namespace IxlaVel.Common.ViewModel
 
 					// Notify the old item, it is no longer being edited.
 					var OldItem = itemBeingEdited;
-					// The old item is notified before the field changes, but its IsNameBeingEdited
-					// still reads true until the field is updated below.
-					if( OldItem != null) OldItem.OnPropertyChanged("IsNameBeingEdited");
+					// The old item is notified after the field changes, so its IsNameBeingEdited
+					// reads false.
 
 					// Ensure any parents are expanded so the item is visible
 					if( value != null) SelectedItem = value;
 
 					// Set the item
 					itemBeingEdited = value;
+					if( OldItem != null) OldItem.OnPropertyChanged("IsNameBeingEdited");
 					if( value != null) itemBeingEdited.OnPropertyChanged("IsNameBeingEdited");
 				}
 			}
