@@ -438,7 +438,7 @@ namespace IxlaVel.Runtime.PCL
                 xmlOut = xmlColl.FromXml(xmlParent, xmlChild, context, false);
 
             }
-            else {
+            else if (xmlChild != null) {
                 // A named untyped collection only accepts items with this local name; the
                 // namespace is taken from the current child. xmlChild must not be null here, since
                 // its Name is read.
