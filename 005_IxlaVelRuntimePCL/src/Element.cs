@@ -436,7 +436,7 @@ namespace IxlaVel.Runtime.PCL
             // namespace is checked against them when it is constructed.
             Element elm = new Element(d.Root.Name.LocalName, d.Root.Name.NamespaceName, _namespaceRestriction, _targetNamespace);
 
-            XmlObjectBase.FromXml(elm, d.Root, XmlObjectHelper.FindFirstSliblingElement(d.Root.FirstNode), context);
+            XmlObjectBase.FromXml(elm, d.Root, d.Root, context);
 
             base.Add(elm);
 
