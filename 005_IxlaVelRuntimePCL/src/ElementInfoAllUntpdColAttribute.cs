@@ -16,7 +16,7 @@ namespace IxlaVel.Runtime.PCL
 			// only elements with this name.
 			if (this.ElementName == "AnyElement") {
 				xmlChild = xmlCollectionBase.FromXml (xmlParent, xmlChild, context, false);
-			} else {
+			} else if (xmlChild != null) {
 				xmlChild = ((ElementCol)(object)xmlCollectionBase).FromXmlLockElementName (this.ElementName, xmlChild.Name.NamespaceName, xmlParent, xmlChild, context);
 			}
 			// Always false, so reading a collection never counts as a match for validation.
