@@ -398,7 +398,7 @@ namespace IxlaVel.Runtime.PCL
 		{
 			// Keeps CDATA markup when the context says not to strip it, joining all child nodes as
 			// text.
-			if (xmlChild.HasElements && xmlChild.FirstNode.NodeType == System.Xml.XmlNodeType.CDATA && !context.StripCDATA) {
+			if (xmlChild.FirstNode != null && xmlChild.FirstNode.NodeType == System.Xml.XmlNodeType.CDATA && !context.StripCDATA) {
 				string text = "";
 				foreach (XNode current in xmlChild.Nodes()) {
 					text += current;
