@@ -618,7 +618,7 @@ namespace IxlaVel.Runtime.PCL
                 // the day of the month.
                 int nDy = XmlDateTime.g_monthDayInYear[_month - 1] + _day;
 
-                int nLy = ((IsLeapYear(_year) && _month < 3) ? 1 : 0);
+                int nLy = ((IsLeapYear(_year) && _month > 2) ? 1 : 0);
 
                 return (short)(nDy + nLy);
             }
@@ -1404,6 +1404,7 @@ namespace IxlaVel.Runtime.PCL
                 }
                 throw new LtInvalidValueException(string.Format("Invalid XSD Time Zone [{0}]", xsdZone));
             }
+            throw new LtInvalidValueException(string.Format("Invalid XSD Time Zone [{0}]", xsdZone));
         }
 
         /// <summary>

@@ -1614,6 +1614,8 @@ namespace IxlaVel.Runtime.Standard20
                         throw new LtInvalidValueException($"Invalid XSD Time Zone [{xsdZone}]");
                     }
                     break;
+                default:
+                    throw new LtInvalidValueException($"Invalid XSD Time Zone [{xsdZone}]");
             }
         }
 
