@@ -347,6 +347,7 @@ namespace IxlaVel.Runtime.PCL
 
             // Neither writer is disposed, so the caller's stream stays open. The StreamWriter is
             // flushed at the end so that all buffered bytes reach the stream.
+            if (encoding == null) encoding = new UTF8Encoding();
             var strOut = new StreamWriter(stream, encoding);
             var xmlOut = new XmlTextWriter(strOut, encoding);
 
@@ -722,10 +723,9 @@ namespace IxlaVel.Runtime.PCL
                 throw new LtException(_TrialExpired);
             }
 
-            // This parses with XDocument.Parse, not LoadXmlDocument, so the context's
-            // DtdProcessing setting and the DTD error message are not applied on this path. Only
-            // PreserveWhitespace is set.
-            XDocument xDoc = XDocument.Parse(xmlIn, LoadOptions.PreserveWhitespace);
+            // This parses with LoadXmlDocument, so the context's DtdProcessing setting and the
+            // DTD error message are applied on this path, and whitespace is preserved.
+            XDocument xDoc = LoadXmlDocument(xmlIn, context);
             this.FromXml(xDoc.Root, XmlObjectHelper.FindFirstSliblingElement(xDoc.Root.FirstNode), context, false);
         }
         #endregion
@@ -771,10 +771,9 @@ namespace IxlaVel.Runtime.PCL
                     string xml = JsonTextReader.ConvertJsonToXml(sr, context);
                     try
                     {
-                        // The XML is read with the default context, not the caller's context. The
-                        // IgnoreNamespaces switch above therefore takes effect on this call only
-                        // if the caller passed SerializationContext.Default.
-                        this.FromXml(xml);
+                        // The XML is read with the caller's context, so the IgnoreNamespaces
+                        // switch above takes effect on this call.
+                        this.FromXml(xml, context);
                     }
                     catch (Exception ex)
                     {
@@ -827,10 +826,9 @@ namespace IxlaVel.Runtime.PCL
                     string xml = JsonTextReader.ConvertJsonToXml(stringReader, context);
                     try
                     {
-                        // This uses the default context too, as in FromJsonStream. The caller's
-                        // context affects only the JSON-to-XML conversion unless it is the default
-                        // one.
-                        this.FromXml(xml);
+                        // This uses the caller's context too, as in FromJsonStream, for both the
+                        // JSON-to-XML conversion and the XML reading.
+                        this.FromXml(xml, context);
                     }
                     catch (Exception ex)
                     {
@@ -905,9 +903,9 @@ namespace IxlaVel.Runtime.PCL
         {
             if (bValid)
             {
-                // A valid element may only take over when it is already the selected one. Any
-                // other current value, including "", throws here.
-                if (currentlySelectedElement != elementName)
+                // A valid element may take over when nothing is selected ("") or when it is
+                // already the selected one. Any other current value throws here.
+                if (currentlySelectedElement != elementName && currentlySelectedElement != "")
                     throw new LtInvalidStateException("The Property " + currentlySelectedElement + " is already set. Only one element within this class may be set at a time");
                 currentlySelectedElement = elementName;
             }
