@@ -540,11 +540,11 @@ namespace IxlaVel.Runtime.PCL
                     break;
 
                 case System.Xml.XmlNodeType.Text:
+                case System.Xml.XmlNodeType.CDATA:
                     this.WriteString(((System.Xml.Linq.XText)xObject).Value, Runtime.PCL.Conversions.ConversionType.type_none, false);
                     break;
 
-                // Comments, processing instructions and CDATA nodes (XCData reports NodeType
-                // CDATA) are skipped.
+                // Comments and processing instructions are skipped.
                 default:
                     break;
             }

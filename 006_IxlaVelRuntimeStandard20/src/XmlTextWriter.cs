@@ -466,6 +466,7 @@ namespace IxlaVel.Runtime.Standard20
                     }
                     break;
                 case XmlNodeType.Text:
+                case XmlNodeType.CDATA:
                     {
                         WriteString(xmlNode.Value, Conversions.ConversionType.type_none, false);
                     }
