@@ -130,6 +130,9 @@ namespace IxlaVel.Runtime.Standard16
       {
         e.SetNamespaceRestrictions(strNamespaceRestriction, strTargetNamespace);
       }
+
+      _namespaceRestriction = strNamespaceRestriction;
+      _targetNamespace = strTargetNamespace;
     }
 
     /// <summary>

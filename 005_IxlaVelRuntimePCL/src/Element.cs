@@ -116,6 +116,9 @@ namespace IxlaVel.Runtime.PCL
             {
                 elem.SetNamespaceRestrictions(strNamespaceRestriction, strTargetNamespace);
             }
+
+            _namespaceRestriction = strNamespaceRestriction;
+            _targetNamespace = strTargetNamespace;
         }
 
         /// <summary>

@@ -135,6 +135,9 @@ namespace IxlaVel.Runtime.Standard20
                 // Recurses, so the whole subtree is checked against the same restriction.
                 elm.SetNamespaceRestrictions(strNamespaceRestriction, strTargetNamespace);
             }
+
+            this._namespaceRestriction = strNamespaceRestriction;
+            this._targetNamespace = strTargetNamespace;
         }
         /// <summary>
         /// Overwrites the current content with elm, dropping existing attributes and children
