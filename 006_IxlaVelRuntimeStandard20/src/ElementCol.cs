@@ -32,6 +32,8 @@ namespace IxlaVel.Runtime.Standard20
 			// This may still be empty, in which case Add(string) refuses to add elements.
 			_defaultNamespace = defaultNamespace;
 			_namespaceRestriction = namespaceRestriction;
+			_minOccurs = minOccurs;
+			_maxOccurs = maxOccurs;
 		}
 
 		/// <summary>
