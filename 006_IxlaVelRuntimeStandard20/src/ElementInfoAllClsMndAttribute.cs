@@ -68,13 +68,13 @@ namespace IxlaVel.Runtime.Standard20
 
 		protected internal override bool Validate(SerializationContext context, XmlObjectBase parentObj, bool itemRead, bool throwIfInvalid)
 		{
-			if (!itemRead && throwIfInvalid)
+			if (!itemRead)
 			{
 				// A missing pseudo element is accepted when its class has no mandatory elements,
 				// since an empty inline group leaves no trace in the XML.
 				if (_attributeClassElementType == XmlObjectBase.XmlElementType.PseudoElement && !DoesClassContainMandatoryElements)
 					return true;
-				else
+				else if (throwIfInvalid)
 					throw new LtValidationException("Failed to find the mandatory element [" + ElementName + "].");
 			}
 
