@@ -168,6 +168,7 @@ namespace IxlaVel.Runtime.Standard20
 			{
 				// In a class parent, unknown elements are skipped only while a handler allows it;
 				// a missing element never throws here.
+				XmlElement startChild = xmlChild;
 				while( ( xmlChild == null ) || !ElementInfoAttribute.DoesElementNameMatch( context, xmlChild, ElementName, ElementNamespace ) )
 				{
 					/* Skip unknown elements as long as the error is ignored */
@@ -189,7 +190,10 @@ namespace IxlaVel.Runtime.Standard20
 
 					/* Did not find the element, return false */
 					if( !ignoreUnknownElements )
+					{
+						xmlChild = startChild;
 						return false;
+					}
 
 					// The cursor is not null here, because a null cursor has already returned
 					// above.
