@@ -158,6 +158,12 @@ namespace IxlaVel.Runtime.Standard20
         {
             WriteElement(false);
 
+            if (_terminateElement)
+            {
+                _buffer.Write((byte)0xF0);
+                _terminateElement = false;
+            }
+
             if (_context._allowMoreAttribs)
             {
                 _context._allowMoreAttribs = false;
@@ -268,7 +274,7 @@ namespace IxlaVel.Runtime.Standard20
                     string prefix = GetUniquePrefix(_context.NamespaceMap);
                     // Namespace not in table, encode an entry to enter new one
                     _context.SetNamespaceMapValue(ElementNamespace, prefix);
-                    QualifiedNameOrIndexBit2(0x00, prefix, ElementNamespace, ElementName, _attributeNames);
+                    QualifiedNameOrIndexBit2(0x00, prefix, "http://www.w3.org/2001/XMLSchema-instance", "type", _attributeNames);
                 }
                 else
                 {
