@@ -147,6 +147,11 @@ namespace IxlaVel.Runtime.Standard20
 
       private void WriteString(String val)
       {
+         if (_lastNameRead == null && !_writeText && _arrayStack.Count > 0)
+         {
+            StartElement(_arrayStack.Peek());
+         }
+
          try
          {
             if (_writeAttribute)
@@ -186,6 +191,7 @@ namespace IxlaVel.Runtime.Standard20
             _elmStack.Pop();
             _xtw.WriteEndElement();
          }
+         _writeAttribute = false;
       }
    }
 }
