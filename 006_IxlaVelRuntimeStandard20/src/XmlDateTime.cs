@@ -2160,7 +2160,14 @@ namespace IxlaVel.Runtime.Standard20
 
         public override int GetHashCode()
         {
-            return _day ^ _hour ^ _minute ^ _month ^ _year ^ _second;
+            // Hashes the same normalized value that CompareTo uses, so equal values hash alike.
+            var x = this;
+            if (HasTimeZone)
+            {
+                x = (XmlDateTime) Clone();
+                x.Normalize();
+            }
+            return x._day ^ x._hour ^ x._minute ^ x._month ^ x._year ^ x._second;
         }
 
         /// <summary>
