@@ -286,7 +286,7 @@ namespace IxlaVel.Runtime.Standard20
                         p++;
                     }
 
-                    switch (_xsdDuration[p++])
+                    switch (p < length ? _xsdDuration[p++] : '\0')
                     {
                         case 'Y':
                             // The cast keeps only the low 16 bits, so 65537 years is stored as 1.
@@ -575,10 +575,9 @@ namespace IxlaVel.Runtime.Standard20
 
         public override int GetHashCode()
         {
-            // XORs the raw field values and leaves out the sign. The cast to int drops the upper
-            // bits of the ulong result.
-            return (int)((_days ^ _hours) ^ _minutes ^ _months ^ _years ^ _seconds ^ _millis ^
-                         _micros ^ _nanos);
+            // Equals works through calendar arithmetic, so spans with different field values (P1D
+            // and PT24H, or P2Y and P1Y365D) can be equal; every span therefore shares one hash code.
+            return 0;
         }
 
         /// <summary>
