@@ -870,11 +870,10 @@ namespace IxlaVel.Runtime.Standard20
 
                                         try
                                         {
-                                                // The converted XML is loaded with the default
-                                                // context, not the one passed in; settings such as
-                                                // DtdProcessing or StripCDATA on the caller's
-                                                // context do not reach this step.
-                                                this.FromXml(xml);
+                                                // The converted XML is loaded with the caller's
+                                                // context, so settings such as DtdProcessing or
+                                                // StripCDATA on that context apply to this step.
+                                                this.FromXml(xml, context);
                                         }
                                         catch (Exception e)
                                         {
@@ -927,9 +926,9 @@ namespace IxlaVel.Runtime.Standard20
 
                                         try
                                         {
-                                                // As in FromJsonStream, the default context is used
+                                                // As in FromJsonStream, the caller's context is used
                                                 // to load the converted XML.
-                                                this.FromXml(xml);
+                                                this.FromXml(xml, context);
                                         }
                                         catch (Exception e)
                                         {
