@@ -59,8 +59,8 @@ namespace IxlaVel.Runtime.Standard20
 				}
 				else if (namespaceRestriction == "##local")
 				{
-					// Under "##local", a namespace equal to the target namespace is rejected.
-					if (namespaceToTest == targetNamespace)
+					// Under "##local", only an empty namespace is accepted.
+					if (namespaceToTest != "")
 					{
 						return false;
 					}
