@@ -165,6 +165,7 @@ namespace IxlaVel.Runtime.Standard20
 
         public override void WriteComment(string comment)
         {
+            CloseParentElm();
             _buffer.Write("<!--");
             PadAndAppend(comment, _EOLType, false);
             _buffer.Write("-->");
@@ -451,7 +452,7 @@ namespace IxlaVel.Runtime.Standard20
             {
                 case XmlNodeType.Element:
                     {
-                        WriteStartElement(xmlNode.Name, xmlNode.NamespaceURI);
+                        WriteStartElement(xmlNode.LocalName, xmlNode.NamespaceURI);
                         foreach (XmlAttribute attrib in xmlNode.Attributes)
                         {
                             WriteNode(attrib);
@@ -473,11 +474,11 @@ namespace IxlaVel.Runtime.Standard20
                     break;
                 case XmlNodeType.Attribute:
                     {
-                        // Plain xmlns default declarations are skipped here, since
+                        // Namespace declarations are skipped here, since
                         // WriteStartElement writes the namespace declarations itself.
-                        if (xmlNode.NamespaceURI != "http://www.w3.org/2000/xmlns/" || xmlNode.Prefix == "xmlns")
+                        if (xmlNode.NamespaceURI != "http://www.w3.org/2000/xmlns/")
                         {
-                            WriteAttributeString(xmlNode.Name, xmlNode.NamespaceURI, xmlNode.Value, Conversions.ConversionType.type_none);
+                            WriteAttributeString(xmlNode.LocalName, xmlNode.NamespaceURI, xmlNode.Value, Conversions.ConversionType.type_none);
                         }
                     }
                     break;
