@@ -26,7 +26,7 @@ namespace IxlaVel.XmlObjects.FpML55.Tns
 		 /// <summary>
 		 /// Nullable xs:date; null omits the element instead of writing a default date.
 		 /// </summary>
-		 [LxElementValue("expiryDate", "http://www.fpml.org/FpML-5/reporting", LxValueType.Normal, XsdType.Xsd_Date, MinOccurs=0, MaxOccurs=1)]
+		 [LxElementValue("expiryDate", "http://www.fpml.org/FpML-5/reporting", LxValueType.Value, XsdType.XsdDate, MinOccurs=0, MaxOccurs=1)]
 		 public Nullable<LxDateTime> ExpiryDate { get; set; }
 
 		 [LxElementCt("expiryTime", "http://www.fpml.org/FpML-5/reporting", MinOccurs=0, MaxOccurs=1)]
@@ -38,7 +38,7 @@ namespace IxlaVel.XmlObjects.FpML55.Tns
 		 [LxElementCt("cutName", "http://www.fpml.org/FpML-5/reporting", MinOccurs=0, MaxOccurs=1)]
 		 public CutNameCt CutName { get; set; }
 
-		 [LxElementValue("latestValueDate", "http://www.fpml.org/FpML-5/reporting", LxValueType.Normal, XsdType.Xsd_Date, MinOccurs=0, MaxOccurs=1)]
+		 [LxElementValue("latestValueDate", "http://www.fpml.org/FpML-5/reporting", LxValueType.Value, XsdType.XsdDate, MinOccurs=0, MaxOccurs=1)]
 		 public Nullable<LxDateTime> LatestValueDate { get; set; }
 	}
 }
