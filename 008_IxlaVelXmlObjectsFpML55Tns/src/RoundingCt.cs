@@ -12,7 +12,7 @@ namespace IxlaVel.XmlObjects.FpML55.Tns
     public class RoundingCt
     {
 
-        [LxElementValue("roundingDirection", "http://www.fpml.org/FpML-5/reporting", LxValueType.Enum, XsdType.Enum, MinOccurs = 0, MaxOccurs = 1)]
+        [LxElementValue("roundingDirection", "http://www.fpml.org/FpML-5/reporting", LxValueType.Enum, XsdType.XsdEnum, MinOccurs = 0, MaxOccurs = 1)]
         public RoundingDirectionEnumEnum? RoundingDirection { get; set; }
 
         /// <summary>
