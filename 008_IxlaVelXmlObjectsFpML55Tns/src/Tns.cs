@@ -120,11 +120,11 @@ namespace IxlaVel.XmlObjects.FpML55.Tns
 		[LxElementCtAttribute("deliver", @"http://www.fpml.org/FpML-5/reporting", MinOccurs = 0, MaxOccurs = 1)]
 		public ExpectedCollateralDeliveryCt Deliver { get; set; }
 		/// <summary>
-		/// The return entries use the Proposed type, not the Expected type. Deliver, by contrast,
-		/// is an ExpectedCollateralDeliveryCt, so the two members are not symmetric.
+		/// The return entries use the Expected return type, ExpectedCollateralReturnCt. Deliver
+		/// is an ExpectedCollateralDeliveryCt.
 		/// </summary>
 		[LxElementCtAttribute("return", @"http://www.fpml.org/FpML-5/reporting", MinOccurs = 0, MaxOccurs = Int32.MaxValue)]
-		public List<ProposedCollateralDeliveryReturnCt> Returns { get; } = new List<ProposedCollateralDeliveryReturnCt>();
+		public List<ExpectedCollateralReturnCt> Returns { get; } = new List<ExpectedCollateralReturnCt>();
 	}
 
 	/// <summary>
