@@ -77,6 +77,10 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal(2, list.IndexOf(3));
             Assert.True(list.Remove(3));
             Assert.DoesNotContain(3, list);
+
+            var given = new SortedArrayList<int>(new[] { 3, 1, 2 });
+            Assert.Equal(new[] { 1, 2, 3 }, given.ToArray());
+            Assert.True(given.Contains(1));
         }
 
         [Fact]
@@ -94,6 +98,11 @@ namespace IxlaVel.Tests.Common004
             // The wider gap sits between the 8th and 9th bytes of a row.
             string dump = Enumerable.Range(0, 16).Select(i => (byte)i).ToArray().HexDump();
             Assert.StartsWith("00000000   00 01 02 03 04 05 06 07  08 09 0A 0B 0C 0D 0E 0F", dump);
+
+            var bytes = new ByteBuilder();
+            Assert.Empty(bytes.Read(0, 0));
+            bytes.Append(new byte[] { 1, 2 });
+            Assert.Empty(bytes.Read(2, 0));
         }
 
         [Fact]
@@ -235,6 +244,8 @@ namespace IxlaVel.Tests.Common004
             using (TextWriter writer = doc.GetTextWriter(0))
                 writer.Write(">");
             Assert.Equal(">HELLO, worl", doc.ToString());
+            doc.Remove(0, doc.Count);
+            Assert.True(doc.CompareTo("x") < 0);
         }
 
         [Fact]
@@ -264,6 +275,13 @@ namespace IxlaVel.Tests.Common004
 
     public class StateTests
     {
+        private class FailingAction : UndoAction
+        {
+            protected internal override void Undo() => throw new InvalidOperationException("undo failed");
+
+            protected internal override string Dump() => "";
+        }
+
         private class Doc
         {
             private readonly UndoStack stack;
@@ -321,6 +339,11 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal(1, stack.UndoActionCount);
             stack.UndoLastAction();
             Assert.Equal("n1", doc.Name);
+
+            var failing = new UndoStack();
+            using (new UndoGroup(failing))
+                failing.PushUndoAction(new FailingAction());
+            Assert.Throws<InvalidOperationException>(() => failing.UndoLastAction());
         }
 
         [Fact]

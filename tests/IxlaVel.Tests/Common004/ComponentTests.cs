@@ -36,6 +36,12 @@ namespace IxlaVel.Tests.Common004
             public event PropertyChangedEventHandler PropertyChanged;
         }
 
+        // Two twins hash alike but are different people.
+        private class Twin : Person
+        {
+            public override int GetHashCode() => 1;
+        }
+
         public class PersonView : ViewModelItem<Person>
         {
             public PersonView(ViewModelMapper mapper, Person model) : base(mapper, model) { }
@@ -79,6 +85,11 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal("Name", changed);
             views.RemoveAt(0);
             Assert.Equal("Bob", people.Single().Name);
+
+            PersonView first = mapper.FindOrCreateModelView<Person, PersonView>(new Twin { Name = "Cy" });
+            PersonView second = mapper.FindOrCreateModelView<Person, PersonView>(new Twin { Name = "Di" });
+            Assert.Equal("Cy", first.Name);
+            Assert.Equal("Di", second.Name);
         }
 
         private class Settings : StringBackedDictionary
@@ -131,6 +142,9 @@ namespace IxlaVel.Tests.Common004
             Assert.Equal("Nobody", person.Name);
             friend.SetValue(person, "Cy");
             Assert.Equal("Cy", person.Friend.Name);
+            person.Name = null;
+            Assert.True(name.CanResetValue(person));
+            Assert.False(new LTPropertyDescriptor("Name", "Name", typeof(string), null, "General", "").CanResetValue(person));
 
             var list = new StringListPropertyDescriptor("Name", "Name", typeof(string), "", "General", "", () => new[] { "Ann", "Bob" });
             TypeConverter converter = list.Converter;
@@ -186,6 +200,12 @@ namespace IxlaVel.Tests.Common004
                 DPIHelper.ScaleImages(images);
                 Assert.Equal(1, images.Images.IndexOfKey("save"));
             }
+
+            // A line drawn right to left keeps its direction once clipped.
+            System.Drawing.Point from = new System.Drawing.Point(10, 10), to = new System.Drawing.Point(0, 0);
+            ClippingHelpers.ClipLine(ref from, ref to, new System.Drawing.Rectangle(0, 0, 5, 5));
+            Assert.Equal(new System.Drawing.Point(5, 5), from);
+            Assert.Equal(new System.Drawing.Point(0, 0), to);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Numerics;
 using System.Text;
 using System.Xml;
@@ -100,6 +101,7 @@ namespace IxlaVel.Tests.Runtime
             col.Add("a");
             col.Add("b", "urn:d");
             Assert.Throws<LtInvalidNamespaceException>(() => col.Add("c", "urn:other"));
+            Assert.False(XmlObjectHelper.IsNamespaceValid("urn:other", "##local", "urn:t"));
             col.RemoveAt(0);
             Assert.Single(col);
             Assert.Equal("b", col[0].Name);
@@ -119,6 +121,24 @@ namespace IxlaVel.Tests.Runtime
         }
 
         [Fact]
+        public void CollectionKeepsItsBoundsAndWatchesElementsReadFromXml()
+        {
+            var col = new ElementCol("urn:d", "urn:d", "", 1, 2);
+            col.AddFromXml("<a xmlns='urn:d'/>");
+            col.ValidateCount(SerializationContext.Default);
+            ((ElementCol)col.Clone()).ValidateCount(SerializationContext.Default);
+            Assert.Throws<LtInvalidNamespaceException>(() => col[0].SetNamespace("urn:other"));
+            col.Add("b");
+            col.Add("c");
+            Assert.Throws<LtValidationException>(() => col.ValidateCount(SerializationContext.Default));
+
+            string renamed = null;
+            col[0].OnChangeName += (e, name) => renamed = name;
+            col[0].Text = "text";
+            Assert.Null(renamed);
+        }
+
+        [Fact]
         public void ConversionsBothWays()
         {
             var big = BigInteger.Parse("123456789012345678901234567890");
@@ -129,6 +149,7 @@ namespace IxlaVel.Tests.Runtime
             Assert.Equal(1.5m, Conversions.FromString(Conversions.ConversionType.type_decimal, "1.5", WhitespaceUtils.WhitespaceRule.Collapse));
             Assert.Equal("2.5", Conversions.ToString(Conversions.ConversionType.type_r8, 2.5, null));
             Assert.ThrowsAny<Exception>(() => Conversions.FromString(Conversions.ConversionType.type_i4, "x", WhitespaceUtils.WhitespaceRule.Collapse));
+            Assert.Equal('a', Conversions.FromString(Conversions.ConversionType.type_char, " a ", WhitespaceUtils.WhitespaceRule.Collapse));
         }
 
         [Fact]
@@ -147,6 +168,19 @@ namespace IxlaVel.Tests.Runtime
             span.ParseXSDDuration("P1DT2H");
             Assert.Equal("2024-02-01T02:00:00", (XmlDateTime.Parse("2024-01-31T00:00:00") + span).ToString());
             Assert.ThrowsAny<Exception>(() => XmlDateTime.Parse("2024-13-01"));
+            Assert.Throws<LtInvalidValueException>(() => XmlDateTime.Parse("12:00:00X"));
+
+            // Equal values hash alike, whatever their zone or their field split.
+            XmlDateTime utc = XmlDateTime.Parse("2024-01-31T10:00:00Z"), shifted = XmlDateTime.Parse("2024-01-31T12:00:00+02:00");
+            Assert.True(utc.Equals(shifted));
+            Assert.Equal(utc.GetHashCode(), shifted.GetHashCode());
+            var day = new XmlDateTimeSpan();
+            day.ParseXSDDuration("P1D");
+            var hours = new XmlDateTimeSpan();
+            hours.ParseXSDDuration("PT24H");
+            Assert.True(day.Equals(hours));
+            Assert.Equal(day.GetHashCode(), hours.GetHashCode());
+            Assert.Throws<LtInvalidValueException>(() => new XmlDateTimeSpan().ParseXSDDuration("P1"));
         }
 
         [Fact]
@@ -169,6 +203,29 @@ namespace IxlaVel.Tests.Runtime
             Assert.Equal("person", root.LocalName);
             Assert.Equal("Ann", root["name"].InnerText);
             Assert.Equal("30", root["age"].InnerText);
+        }
+
+        [Fact]
+        public void JsonArraysOfValuesAndObjectsEndingInAnAttribute()
+        {
+            string xml = JsonTextReader.ConvertJsonToXml(new StringReader("{\"r\": {\"v\": [1, 2], \"o\": {\"@id\": \"x\"}, \"z\": \"t\"}}"), new SerializationContext());
+            XmlElement root = Parse(xml);
+            Assert.Equal(new[] { "v", "v", "o", "z" }, root.ChildNodes.Cast<XmlNode>().Select(n => n.Name));
+            Assert.Equal("2", root.ChildNodes[1].InnerText);
+            Assert.Equal("x", ((XmlElement)root.ChildNodes[2]).GetAttribute("id"));
+        }
+
+        [Fact]
+        public void WrittenCommentsAndCopiedNodesStayWellFormed()
+        {
+            var writer = new IxlaVel.Runtime.Standard20.XmlTextWriter();
+            writer.WriteStartElement("a", "");
+            writer.WriteComment("c");
+            writer.WriteNode(Parse("<p:x xmlns:p='urn:p' xmlns:q='urn:q' q:k='v'><![CDATA[t]]></p:x>"));
+            writer.WriteEndElement();
+            XmlElement x = (XmlElement)Parse(writer.TextWriter.ToString()).GetElementsByTagName("x", "urn:p")[0];
+            Assert.Equal("v", x.GetAttribute("k", "urn:q"));
+            Assert.Equal("t", x.InnerText);
         }
 
         [Fact]
@@ -217,6 +274,23 @@ namespace IxlaVel.Tests.Runtime
                 Assert.Equal("v", doc.DocumentElement.GetAttribute("k"));
                 Assert.Equal("hi", doc.DocumentElement.InnerText);
             }
+
+            // Text after an ended child belongs to the parent.
+            var mixed = new MemoryStream();
+            var mixedWriter = new BinaryWriter(mixed);
+            var fiMixed = new FastInfosetWriter(mixedWriter, new SerializationContext().FIContext);
+            fiMixed.WriteStartDocument(FastInfosetConsts.FInfoDecl.FInfoDecl_NONE);
+            fiMixed.WriteStartElement("a", "");
+            fiMixed.WriteStartElement("b", "");
+            fiMixed.WriteEndElement();
+            fiMixed.WriteString("t", Conversions.ConversionType.type_string, false);
+            fiMixed.WriteEndElement();
+            fiMixed.WriteEndDocument();
+            mixedWriter.Flush();
+            mixed.Position = 0;
+            XmlElement a = XmlObjectBase.LoadXmlDocument(mixed, new SerializationContext()).DocumentElement;
+            Assert.Equal("", a["b"].InnerText);
+            Assert.Equal("t", a.LastChild.Value);
 
             // A short text document is still read as XML.
             XmlDocument small = XmlObjectBase.LoadXmlDocument(new MemoryStream(Encoding.UTF8.GetBytes("<a/>")), new SerializationContext());
