@@ -122,7 +122,7 @@ namespace IxlaVel.Runtime.Standard20
                     string.Format("The namespace {0} in the class {1} is invalid against restriction {2}",
                                   this._name,
                                   this._namespace,
-                                  strNamespaceRestriction), (string)null, details);
+                                  strNamespaceRestriction), null, details);
             }
 
             foreach (Attribute attr in this._attributes)

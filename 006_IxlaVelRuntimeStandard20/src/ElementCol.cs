@@ -154,7 +154,7 @@ namespace IxlaVel.Runtime.Standard20
 			if (index > Count -1 || index < 0)
 				throw new LtInvalidParamException("index " + index + "is out of range, use 0 - " + Count);
 
-			Element theObject = (Element)this[index];
+			Element theObject = this[index];
 	
 			// Handlers are detached before removal so a removed element no longer reports name or
 			// namespace changes to this collection.

@@ -114,7 +114,7 @@ namespace IxlaVel.Runtime.Standard20
          // inside an array needs one, which repeats the array's name.
          if (_lastNameRead == null && _arrayStack.Count > 0)
          {
-            StartElement((string)_arrayStack.Peek());
+            StartElement(_arrayStack.Peek());
          }
       }
 
