@@ -119,18 +119,13 @@ namespace IxlaVel.Runtime.Standard16
         {
             //load the Xml
             XDocument rootDoc = XmlObjectBase.LoadXmlDocument(xmlData, context);
-            // The new element takes the namespace of the loaded root, but that namespace is not
-            // checked against the restriction.
+            // The new element takes the namespace of the loaded root.
             Element newElm = new Element(rootDoc.Root.Name.LocalName, rootDoc.Root.Name.NamespaceName, _namespaceRestriction, _targetNamespace);
 
             //pass the base through to FromXml
             XmlObjectBase.FromXml(newElm, rootDoc.Root, rootDoc.Root, context);
 
-            base.Add(newElm);
-
-            //subscribe to events to ensure namespace restriction is tested
-            newElm.OnChangeName += Element_OnChangeName;
-            newElm.OnChangeNamespace += Element_OnChangeNamespace;
+            Add_NoCopy(newElm);
         }
 
         public override void RemoveAt(int index)

@@ -441,10 +441,7 @@ namespace IxlaVel.Runtime.PCL
 
             XmlObjectBase.FromXml(elm, d.Root, d.Root, context);
 
-            base.Add(elm);
-
-            elm.OnChangeName += Element_OnChangeName;
-            elm.OnChangeNamespace += Element_OnChangeNamespace;
+            Add_NoCopy(elm);
         }
         public override void RemoveAt(int index)
         {

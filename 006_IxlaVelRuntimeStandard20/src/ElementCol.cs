@@ -139,9 +139,7 @@ namespace IxlaVel.Runtime.Standard20
 			Element thisElement = new Element(newXml.DocumentElement.LocalName, newXml.DocumentElement.NamespaceURI, _namespaceRestriction, _targetNamespace);
 
 			XmlObjectBase.FromXml(thisElement, newXml.DocumentElement, newXml.DocumentElement, context);
-			base.Add(thisElement);
-			thisElement.OnChangeName += new Element.OnChangeNameEvent(Element_OnChangeName);
-			thisElement.OnChangeNamespace += new Element.OnChangeNamespaceEvent(Element_OnChangeNamespace);
+			Add_NoCopy(thisElement);
 		}
 
 		/// <summary>
