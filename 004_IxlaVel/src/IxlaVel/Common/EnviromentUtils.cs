@@ -45,11 +45,6 @@ namespace IxlaVel.Common
                     string[] strArray = stringBuilder.ToString().Split('\\');
                     // The part after the last backslash, or the whole result when it has none, is
                     // returned.
-                    if (0 == strArray.Length)
-                    {
-                        return null;
-                    }
-
                     return strArray[strArray.Length - 1];
                 }
 
