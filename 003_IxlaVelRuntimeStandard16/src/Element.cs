@@ -116,7 +116,7 @@ namespace IxlaVel.Runtime.Standard16
       }
       catch (LtException e)
       {
-        throw new LtInvalidNamespaceException(string.Format("The namespace {0} in the class {1} is invalid against restriction {2}", _name, _namespace, strNamespaceRestriction), null, e);
+        throw new LtInvalidNamespaceException(string.Format("The namespace {0} in the class {1} is invalid against restriction {2}", _namespace, _name, strNamespaceRestriction), null, e);
       }
 
       // Attribute namespaces are checked directly, and child elements are checked recursively with

@@ -120,8 +120,8 @@ namespace IxlaVel.Runtime.Standard20
             {
                 throw new LtInvalidNamespaceException(
                     string.Format("The namespace {0} in the class {1} is invalid against restriction {2}",
-                                  this._name,
                                   this._namespace,
+                                  this._name,
                                   strNamespaceRestriction), null, details);
             }
 

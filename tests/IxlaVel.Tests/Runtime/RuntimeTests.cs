@@ -101,6 +101,8 @@ namespace IxlaVel.Tests.Runtime
             col.Add("a");
             col.Add("b", "urn:d");
             Assert.Throws<LtInvalidNamespaceException>(() => col.Add("c", "urn:other"));
+            Assert.Equal("The namespace urn:shop in the class shop is invalid against restriction urn:other",
+                Assert.Throws<LtInvalidNamespaceException>(() => new Element(Parse("<shop xmlns='urn:shop'><item/></shop>")).SetNamespaceRestrictions("urn:other", "urn:other")).Message);
             Assert.False(XmlObjectHelper.IsNamespaceValid("urn:other", "##local", "urn:t"));
             col.RemoveAt(0);
             Assert.Single(col);
