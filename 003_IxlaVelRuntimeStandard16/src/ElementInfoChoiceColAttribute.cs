@@ -68,11 +68,14 @@ namespace IxlaVel.Runtime.Standard16
                         xmlChild = xmlTry;
                         return true;
                     }
+
+                    // A rejected count keeps none of the items read, so only the branch taken holds a value.
+                    ((System.Collections.IList)list).Clear();
                 }
             }
 
-            // False here also covers consumed items whose count was rejected; those items stay in
-            // the list.
+            // False here also covers consumed items whose count was rejected; those items are
+            // cleared from the list.
             return false;
         }
     }

@@ -261,7 +261,10 @@ namespace IxlaVel.Runtime.Standard20
 
             for (int i = 0; i < iLength; i++)
             {
+                // Each string starts on a fresh octet, whose first bit is padding.
+                Move();
                 Move(NonEmptyOctetStringBit2Length());  // data format URI
+                Move();
                 Move(NonEmptyOctetStringBit2Length());  // data
             }
         }

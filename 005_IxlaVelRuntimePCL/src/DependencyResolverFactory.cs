@@ -120,6 +120,10 @@ namespace IxlaVel.Runtime.PCL
                     xmlChild = xmlOut;
                     return true;
                 }
+                else {
+                    // A rejected count keeps none of the items read, so only the branch taken holds a value.
+                    ((System.Collections.IList)xmlColl).Clear();
+                }
             }
 
             // Reached when nothing was consumed or a pseudo element's count was invalid; xmlChild

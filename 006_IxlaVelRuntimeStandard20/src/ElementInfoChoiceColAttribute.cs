@@ -45,6 +45,9 @@ namespace IxlaVel.Runtime.Standard20
 
 						return true;
 					}
+
+					// A rejected count keeps none of the items read, so only the branch taken holds a value.
+					((System.Collections.IList)curColl).Clear();
 				}
 			}
                 

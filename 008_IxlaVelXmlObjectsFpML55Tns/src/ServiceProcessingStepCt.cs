@@ -19,11 +19,11 @@ namespace IxlaVel.XmlObjects.FpML55.Tns
 			/// <remarks>
 			/// Source File: ../../Schemas/fpml-codegen_fpml-reporting-5-5-reporting.xsd (821:4)
 			/// </remarks>
-			[LxAttribute("serviceProcessingStep", "", LxValueType.Value, XsdType.AnyURI, Default="http://www.fpml.org/coding-scheme/service-processing-step")]
+			[LxAttribute("serviceProcessingStepScheme", "", LxValueType.Value, XsdType.AnyURI, Default="http://www.fpml.org/coding-scheme/service-processing-step")]
 			public string ServiceProcessingStep
 			{
-				// Unlike its siblings, this scheme attribute is named serviceProcessingStep, which
-				// is also why the property carries that name.
+				// The scheme attribute is serviceProcessingStepScheme, as in its siblings; the
+				// property keeps the name ServiceProcessingStep.
 				get; set;
 			}
 

@@ -227,6 +227,10 @@ namespace IxlaVel.Tests.Common004
             Assert.True(a.Equals(b));
             Assert.Equal(a.GetHashCode(), b.GetHashCode());
             Assert.Single(new HashSet<TextSelection> { a, b });
+
+            // A null or empty side leaves nothing in common.
+            Assert.Equal(TextSelection.Empty, TextSelection.Intersection(null, a));
+            Assert.False(a.Intersects(TextSelection.Empty));
         }
 
         [Fact]

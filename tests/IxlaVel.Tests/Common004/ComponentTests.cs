@@ -150,6 +150,10 @@ namespace IxlaVel.Tests.Common004
             TypeConverter converter = list.Converter;
             Assert.True(converter.GetStandardValuesSupported(null));
             Assert.Equal(new object[] { "Ann", "Bob" }, converter.GetStandardValues(null).Cast<object>());
+
+            // A selection without a text callback still shows as text.
+            var multi = new MultiSelectListPropertyDescriptor("Name", "Name", typeof(string[]), null, "General", "", () => new[] { "Ann", "Bob" });
+            Assert.Equal(new string[0].ToString(), multi.Converter.ConvertToString(new string[0]));
         }
 
         [Fact]

@@ -51,6 +51,7 @@ namespace IxlaVel.Tests.FpML
             Assert.Equal(XsdType.ID, id.XsdType);
 
             Assert.Equal("255", On<LxValueAttribute>(typeof(AccountIdCt), "Value").MaxLength);
+            Assert.Equal("serviceProcessingStepScheme", On<LxAttributeAttribute>(typeof(ServiceProcessingStepCt), "ServiceProcessingStep").Name);
 
             var style = On<LxElementValueAttribute>(typeof(FxOptionPayoutCt), "PayoutStyle");
             Assert.Equal(LxValueType.Enum, style.LxValueType);

@@ -294,6 +294,15 @@ namespace IxlaVel.Tests.Runtime
             Assert.Equal("", a["b"].InnerText);
             Assert.Equal("t", a.LastChild.Value);
 
+            // An additional-data section (one item: URI "a:b", data "x") is skipped before the content.
+            byte[] written = mixed.ToArray();
+            var withData = new MemoryStream();
+            withData.Write(written, 0, 4);
+            withData.Write(new byte[] { 0x40, 0x00, 0x02, (byte)'a', (byte)':', (byte)'b', 0x00, (byte)'x' }, 0, 8);
+            withData.Write(written, 5, written.Length - 5);
+            withData.Position = 0;
+            Assert.Equal("t", XmlObjectBase.LoadXmlDocument(withData, new SerializationContext()).DocumentElement.LastChild.Value);
+
             // A short text document is still read as XML.
             XmlDocument small = XmlObjectBase.LoadXmlDocument(new MemoryStream(Encoding.UTF8.GetBytes("<a/>")), new SerializationContext());
             Assert.Equal("a", small.DocumentElement.Name);
@@ -318,6 +327,37 @@ namespace IxlaVel.Tests.Runtime
             {
                 ProcessAttributesFromXml(context, elm, true);
             }
+        }
+
+        private class Pair : XmlCollection<Plain>
+        {
+            public Pair() : base("b", "", 2, -1, false) { }
+        }
+
+        // A choice read into its enclosing element: two b, or one.
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "pick", "", true, false, false)]
+        private class Pick : XmlGeneratedClass
+        {
+            [ElementInfoChoiceClsCol("b", "", XmlObjectBase.XmlElementType.Element)]
+            public Pair Two { get; } = new Pair();
+
+            [ElementInfoChoiceClsOpt("b", "", XmlObjectBase.XmlElementType.Element, typeof(Plain))]
+            public Plain One { get; set; }
+
+            protected override void Init() { }
+            public override object Clone() { return new Pick(); }
+            public override XmlObjectBase GetBase() { return this; }
+            protected internal override string TargetNamespace { get { return ""; } }
+            public override string Namespace { get { return ""; } }
+        }
+
+        [Fact]
+        public void ChoiceBranchWithARejectedCountKeepsNoItems()
+        {
+            var pick = new Pick();
+            pick.FromXmlElement(RuntimeTests.Parse("<r><b/></r>"));
+            Assert.NotNull(pick.One);
+            Assert.Empty(pick.Two);
         }
 
         [Fact]

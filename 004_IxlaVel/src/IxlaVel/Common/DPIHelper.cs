@@ -10,33 +10,33 @@ namespace IxlaVel.Common {
 	public static class DPIHelper {
 		
 		/// <summary>
-		/// Each call reads the screen DPI through a new Graphics that is not disposed. A factor of
+		/// Each call reads the screen DPI through a new Graphics, disposed on return. A factor of
 		/// DPI/96 gives, at 144 DPI, 10 -&gt; 15.
 		/// </summary>
 		public static int ScaleX(int value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			// DpiX is a float, so the division is not integer division even though DESIGNDPI is an
 			// int.
 			return (int)Math.Round(value * (g.DpiX / DESIGNDPI));
 		}
 
 		public static int ScaleY(int value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			return (int)Math.Round(value * (g.DpiY / DESIGNDPI));
 		}
 
 		public static float ScaleX(float value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			return (float)Math.Round(value * (g.DpiX / DESIGNDPI));
 		}
 
 		public static float ScaleY(float value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			return (float)Math.Round(value * (g.DpiY / DESIGNDPI));
 		}
 
 		public static Size Scale(Size value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			return new Size {
 				Width = (int)Math.Round(value.Width * (g.DpiX / DESIGNDPI)),
 				Height = (int)Math.Round(value.Height * (g.DpiY / DESIGNDPI))
@@ -44,7 +44,7 @@ namespace IxlaVel.Common {
 		}
 
 		public static SizeF Scale(SizeF value) {
-			Graphics g = Graphics.FromHwnd(IntPtr.Zero);
+			using Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 			return new SizeF {
 				Width = (float)Math.Round(value.Width * (g.DpiX / DESIGNDPI)),
 				Height = (float)Math.Round(value.Height * (g.DpiY / DESIGNDPI))

@@ -403,11 +403,11 @@ namespace IxlaVel.Common
             if ((TextSelection)b == null)
                 b = Empty;
 
-            // An Empty side returns the other selection rather than nothing, matching Union.
+            // An Empty side has nothing in common with the other selection.
             if (a == Empty)
-                return b;
+                return Empty;
             if (b == Empty)
-                return a;
+                return Empty;
             // Orders the two so a starts first; they overlap only if a ends at or after b starts.
             if (a.Start > b.Start)
             {

@@ -27,7 +27,7 @@ namespace IxlaVel.Common.PropertyGrid
         public delegate object ConvertFromStringCallback(string displayString, ICollection items);
         /// <summary>
         /// Builds the display text for the picked items. It is only called for a non-empty
-        /// collection; an empty one is passed through unchanged.
+        /// collection; an empty one gets the base converter's text.
         /// </summary>
         public delegate string ConvertToStringCallback(ICollection itemsToConvert, ICollection allItems);
 
@@ -522,9 +522,9 @@ namespace IxlaVel.Common.PropertyGrid
                         }
                         else
                         {
-                            // This returns the collection object, not a string, when no callback
-                            // is set or the collection is empty.
-                            result = value;
+                            // Without a callback, or for an empty collection, the base converter
+                            // supplies the value's text.
+                            result = base.ConvertTo(context, culture, value, destinationType);
                         }
                     }
                     else
